@@ -491,6 +491,12 @@ namespace MessageDef
 		{
 			get { return _equipment_list; }
 		}
+		private readonly global::System.Collections.Generic.List<Default_MaterialInfo> _materials = new global::System.Collections.Generic.List<Default_MaterialInfo>();
+		[global::ProtoBuf.ProtoMemberAttribute(14, Name = @"materials", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public global::System.Collections.Generic.List<Default_MaterialInfo> materials
+		{
+			get { return _materials; }
+		}
 
 		private ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

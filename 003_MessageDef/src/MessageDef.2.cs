@@ -8,7 +8,7 @@ namespace MessageDef
   public partial class Recv_Msg_C_PurchaseByMaterial : global::ProtoBuf.IExtensible
   {
     /// <summary>
-    /// The seven scalars before item are required and always written. Together with the required
+    /// The eight scalars before item are required and always written. Together with the required
     /// ticket, a reply is never smaller than their encoded tags and values.
     /// </summary>
     private int _ret;
@@ -18,6 +18,7 @@ namespace MessageDef
     private int _key;
     private int _herb;
     private int _shard;
+    private int _legend_key;
     private Default_EquipmentInfo _item = null;
     private Default_SkillInfo _skill = null;
     private Recv_Msg_C_PurchaseByMaterial.TicketInfo _ticket;
@@ -26,7 +27,7 @@ namespace MessageDef
     private Default_DateContentsInfo _date_contents = null;
     
     /// <summary>
-    /// Nested contract whose wire identity is its field number in the parent (10), not the class
+    /// Nested contract whose wire identity is its field number in the parent (11), not the class
     /// name. Moving this class out of its parent does not change the encoding.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TicketInfo")]
@@ -119,19 +120,25 @@ namespace MessageDef
       get { return _shard; }
       set { _shard = value; }
     }
+    [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"legend_key", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int legend_key
+    {
+      get { return _legend_key; }
+      set { _legend_key = value; }
+    }
     /// <summary>
     /// Optional message field with a null default. When null, nothing is written, and on read an
     /// absent field leaves the property null. Callers must null-check item, skill, materials and
     /// date_contents before use.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"item", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"item", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public Default_EquipmentInfo item
     {
       get { return _item; }
       set { _item = value; }
     }
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"skill", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"skill", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public Default_SkillInfo skill
     {
@@ -142,13 +149,13 @@ namespace MessageDef
     /// Required, unlike the sibling message fields above it, but the backing field has no
     /// initializer. A freshly constructed reply holds a null ticket until one is assigned.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(10, IsRequired = true, Name=@"ticket", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(11, IsRequired = true, Name=@"ticket", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public Recv_Msg_C_PurchaseByMaterial.TicketInfo ticket
     {
       get { return _ticket; }
       set { _ticket = value; }
     }
-    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"materials", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"materials", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public Default_MaterialInfo materials
     {
@@ -161,14 +168,14 @@ namespace MessageDef
     /// initializer and this DefaultValue must stay equal; otherwise an omitted field would read
     /// back as the initializer rather than the value the sender meant.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"random_package_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"random_package_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     [global::System.ComponentModel.DefaultValue(default(int))]
     public int random_package_index
     {
       get { return _random_package_index; }
       set { _random_package_index = value; }
     }
-    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"date_contents", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"date_contents", DataFormat = global::ProtoBuf.DataFormat.Default)]
     [global::System.ComponentModel.DefaultValue(null)]
     public Default_DateContentsInfo date_contents
     {

@@ -129,6 +129,34 @@ namespace MessageDef {
 			get { return _cur_attr; }
 			set { _cur_attr = value; }
 		}
+		private byte[] _cur_main_attr;
+		[ProtoMember(15, IsRequired = true, Name = @"cur_main_attr", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public byte[] cur_main_attr
+		{
+			get { return _cur_main_attr; }
+			set { _cur_main_attr = value; }
+		}
+		private byte[] _cur_legend_attr;
+		[ProtoMember(16, IsRequired = true, Name = @"cur_legend_attr", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		public byte[] cur_legend_attr
+		{
+			get { return _cur_legend_attr; }
+			set { _cur_legend_attr = value; }
+		}
+		private int _cur_main_attr_type;
+		[ProtoMember(17, IsRequired = true, Name = @"cur_main_attr_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int cur_main_attr_type
+		{
+			get { return _cur_main_attr_type; }
+			set { _cur_main_attr_type = value; }
+		}
+		private float _cur_main_attr_value;
+		[ProtoMember(18, IsRequired = true, Name = @"cur_main_attr_value", DataFormat = global::ProtoBuf.DataFormat.FixedSize)]
+		public float cur_main_attr_value
+		{
+			get { return _cur_main_attr_value; }
+			set { _cur_main_attr_value = value; }
+		}
 		/// <summary>
 		/// This stores unknown fields that arrive from a newer peer, so those fields are
 		/// round-tripped instead of dropped.

@@ -444,6 +444,13 @@ namespace MessageDef
             get {return _rank_dungeon_cnt;}
             set {_rank_dungeon_cnt = value;}
         }
+        private int _stat_set;
+        [ProtoMember(57, IsRequired = true, Name=@"stat_set", DataFormat = DataFormat.TwosComplement)]
+        public int stat_set
+        {
+            get {return _stat_set;}
+            set {_stat_set = value;}
+        }
 
         /// <summary>
         /// Holds fields with unknown tags so they survive a read-then-write round trip instead of

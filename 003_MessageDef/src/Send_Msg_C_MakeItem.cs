@@ -92,6 +92,14 @@ namespace MessageDef
             set { _gold = value; }
         }
 
+        private int _sub_script_index;
+        [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name = @"sub_script_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int sub_script_index
+        {
+            get { return _sub_script_index; }
+            set { _sub_script_index = value; }
+        }
+
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -77,6 +77,14 @@ namespace MessageDef
             get { return _del_materials; }
         }
 
+        private int _sub_script_index;
+        [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name = @"sub_script_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int sub_script_index
+        {
+            get { return _sub_script_index; }
+            set { _sub_script_index = value; }
+        }
+
         /// <summary>
         /// Keeps fields with unknown numbers from a newer peer, so they survive a read-and-write
         /// round trip instead of being dropped.

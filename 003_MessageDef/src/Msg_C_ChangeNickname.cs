@@ -1,0 +1,60 @@
+using System;
+using ProtoBuf;
+namespace MessageDef
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Send_Msg_C_ChangeNickname")]
+  public partial class Send_Msg_C_ChangeNickname : global::ProtoBuf.IExtensible
+  {
+    public Send_Msg_C_ChangeNickname() {}
+    
+    private string _nickname;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"nickname", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public string nickname
+    {
+      get { return _nickname; }
+      set { _nickname = value; }
+    }
+    private int _gem;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"gem", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int gem
+    {
+      get { return _gem; }
+      set { _gem = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Recv_Msg_C_ChangeNickname")]
+  public partial class Recv_Msg_C_ChangeNickname : global::ProtoBuf.IExtensible
+  {
+    public Recv_Msg_C_ChangeNickname() {}
+    
+    private int _ret;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int ret
+    {
+      get { return _ret; }
+      set { _ret = value; }
+    }
+    private string _nickname;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"nickname", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public string nickname
+    {
+      get { return _nickname; }
+      set { _nickname = value; }
+    }
+    private int _gem;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"gem", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int gem
+    {
+      get { return _gem; }
+      set { _gem = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

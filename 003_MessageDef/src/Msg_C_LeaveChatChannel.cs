@@ -1,0 +1,39 @@
+using System;
+using ProtoBuf;
+namespace MessageDef
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Send_Msg_C_LeaveChatChannel")]
+  public partial class Send_Msg_C_LeaveChatChannel : global::ProtoBuf.IExtensible
+  {
+    public Send_Msg_C_LeaveChatChannel() {}
+    
+    private int _channel_id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"channel_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int channel_id
+    {
+      get { return _channel_id; }
+      set { _channel_id = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Recv_Msg_C_LeaveChatChannel")]
+  public partial class Recv_Msg_C_LeaveChatChannel : global::ProtoBuf.IExtensible
+  {
+    public Recv_Msg_C_LeaveChatChannel() {}
+    
+    private int _ret;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int ret
+    {
+      get { return _ret; }
+      set { _ret = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

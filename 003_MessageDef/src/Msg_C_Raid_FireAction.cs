@@ -1,0 +1,53 @@
+using System;
+using ProtoBuf;
+namespace MessageDef
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Send_Msg_C_Raid_FireAction")]
+  public partial class Send_Msg_C_Raid_FireAction : global::ProtoBuf.IExtensible
+  {
+    public Send_Msg_C_Raid_FireAction() {}
+    
+    private long _net_id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"net_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public long net_id
+    {
+      get { return _net_id; }
+      set { _net_id = value; }
+    }
+    private int _action;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"action", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int action
+    {
+      get { return _action; }
+      set { _action = value; }
+    }
+    private int _fire_skill;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"fire_skill", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int fire_skill
+    {
+      get { return _fire_skill; }
+      set { _fire_skill = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Recv_Msg_C_Raid_FireAction")]
+  public partial class Recv_Msg_C_Raid_FireAction : global::ProtoBuf.IExtensible
+  {
+    public Recv_Msg_C_Raid_FireAction() {}
+    
+    private int _ret;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int ret
+    {
+      get { return _ret; }
+      set { _ret = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

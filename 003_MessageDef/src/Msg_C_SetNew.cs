@@ -1,0 +1,39 @@
+using System;
+using ProtoBuf;
+namespace MessageDef
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Send_Msg_C_SetNew")]
+  public partial class Send_Msg_C_SetNew : global::ProtoBuf.IExtensible
+  {
+    public Send_Msg_C_SetNew() {}
+    
+    private int _tab;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"tab", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int tab
+    {
+      get { return _tab; }
+      set { _tab = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Recv_Msg_C_SetNew")]
+  public partial class Recv_Msg_C_SetNew : global::ProtoBuf.IExtensible
+  {
+    public Recv_Msg_C_SetNew() {}
+    
+    private int _ret;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int ret
+    {
+      get { return _ret; }
+      set { _ret = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}
