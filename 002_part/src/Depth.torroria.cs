@@ -33,19 +33,19 @@ public sealed partial class torroria : TypeModel
     {
         // The field header is written before the value is checked. An unknown language therefore
         // throws with a header already in the stream and no value after it.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
-        if (a == MessageDef.ELanguage.LanguageKr){
-            // Wire values are fixed at 0–3 for Kr, En, Jp and Cn. They are mapped explicitly
-            // rather than cast from the enum and must match Read below.
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+        if (a == MessageDef.ELanguage.eL_Usa){
+            // Wire values are fixed at 0–3 for eL_Usa, eL_Korea, eL_Japan and eL_Cnt. They are
+            // mapped explicitly rather than cast from the enum and must match Read below.
             ProtoWriter.WriteInt32(0, b);
         }
-        else if (a == MessageDef.ELanguage.LanguageEn){
+        else if (a == MessageDef.ELanguage.eL_Korea){
             ProtoWriter.WriteInt32(1, b);
         }
-        else if (a == MessageDef.ELanguage.LanguageJp){
+        else if (a == MessageDef.ELanguage.eL_Japan){
             ProtoWriter.WriteInt32(2, b);
         }
-        else if (a == MessageDef.ELanguage.LanguageCn){
+        else if (a == MessageDef.ELanguage.eL_Cnt){
             ProtoWriter.WriteInt32(3, b);
         }
         else{
@@ -60,19 +60,19 @@ public sealed partial class torroria : TypeModel
         // a raw number.
         if (num == 0)
         {
-            eLanguage = MessageDef.ELanguage.LanguageKr;
+            eLanguage = MessageDef.ELanguage.eL_Usa;
         }
         else if (num == 1)
         {
-            eLanguage = MessageDef.ELanguage.LanguageEn;
+            eLanguage = MessageDef.ELanguage.eL_Korea;
         }
         else if (num == 2)
         {
-            eLanguage = MessageDef.ELanguage.LanguageJp;
+            eLanguage = MessageDef.ELanguage.eL_Japan;
         }
         else if (num == 3)
         {
-            eLanguage = MessageDef.ELanguage.LanguageCn;
+            eLanguage = MessageDef.ELanguage.eL_Cnt;
         }
         else
         {
@@ -91,10 +91,10 @@ public sealed partial class torroria : TypeModel
         // Integer fields are written unconditionally, so a zero size or id still occupies its
         // field on the wire.
         int value = a.size;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(value, b);
         int value2 = a.id;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(value2, b);
         // This re-emits fields that Read kept as extension data. Unknown fields therefore survive
         // a read-then-write round trip.
@@ -166,10 +166,10 @@ public sealed partial class torroria : TypeModel
             ThrowUnexpectedSubtype(typeof(MessageDef.Send_eMI_C_Login), a.GetType());
         }
         int value = a.type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(value, b);
         int value2 = a.version;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(value2, b);
         string text = a.player_name;
         // A null string is omitted entirely. An empty string is still written as a zero-length
@@ -273,7 +273,7 @@ public sealed partial class torroria : TypeModel
     }
     private static void Write(MessageDef.Send_eMI_C_Login.EType a, ProtoWriter b)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // Login types map to 0 FB, 1 NOMAL and 2 TWITTER. Read below uses the same numbers.
         if (a == MessageDef.Send_eMI_C_Login.EType.FB)
         {
@@ -321,7 +321,7 @@ public sealed partial class torroria : TypeModel
             ThrowUnexpectedSubtype(typeof(MessageDef.Recv_eMI_C_Login), a.GetType());
         }
         int value = a.ret;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(value, b);
         string text = a.identity;
         if (text != null)
@@ -387,10 +387,10 @@ public sealed partial class torroria : TypeModel
             ThrowUnexpectedSubtype(typeof(MessageDef.Send_eMI_C_SearchPlayer), a.GetType());
         }
         int value = a.wins;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(value, b);
         int value2 = a.character_index;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(value2, b);
         ProtoWriter.AppendExtensionData(a, b);
     }
@@ -448,12 +448,12 @@ public sealed partial class torroria : TypeModel
             ThrowUnexpectedSubtype(typeof(MessageDef.Recv_eMI_C_SearchPlayer), a.GetType());
         }
         int value = a.ret;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(value, b);
         // playernum is written as its own field. Nothing here ties it to the number of entries in
         // player_list.
         int value2 = a.playernum;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(value2, b);
         List<MessageDef.Recv_eMI_C_SearchPlayer.PlayerInfo> list = a.player_list;
         if (list != null)
@@ -562,10 +562,10 @@ public sealed partial class torroria : TypeModel
             ThrowUnexpectedSubtype(typeof(MessageDef.Recv_eMI_C_JoinPlayer), a.GetType());
         }
         int value = a.ret;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(value, b);
         int value2 = a.playernum;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
         ProtoWriter.WriteInt32(value2, b);
         string text = a.player_name;
         if (text != null)
@@ -580,10 +580,10 @@ public sealed partial class torroria : TypeModel
             ProtoWriter.WriteString(text, b);
         }
         int value3 = a.wins;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoWriter.WriteInt32(value3, b);
         int value4 = a.character_index;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
         ProtoWriter.WriteInt32(value4, b);
         ProtoWriter.AppendExtensionData(a, b);
     }

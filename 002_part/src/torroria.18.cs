@@ -16,7 +16,7 @@ public sealed partial class torroria :  TypeModel {
 		// no equipment gives the two bytes 0x08 0x00. A negative int32 is sign-extended to a
 		// 64-bit varint, so ret = -1 takes 10 value bytes plus the header byte.
 		int ret = message.ret;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(ret, writer);
 		List<MessageDef.Default_EquipmentInfo> list = message.equipment_list;
 		List<MessageDef.Default_EquipmentInfo> items;
@@ -141,39 +141,39 @@ public sealed partial class torroria :  TypeModel {
 	private static void Write(MessageDef.Send_Msg_C_LegendDungeonResult message, ProtoBuf.ProtoWriter writer){
 		if (message.GetType() != typeof(MessageDef.Send_Msg_C_LegendDungeonResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Send_Msg_C_LegendDungeonResult), message.GetType());
 		int progressTime = message.progress_time;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(progressTime, writer);
 		int exp = message.exp;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(exp, writer);
 		int gem = message.gem;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(gem, writer);
 		int gold = message.gold;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(gold, writer);
 		int key = message.key;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(key, writer);
 		int herb = message.herb;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(herb, writer);
 		int shard = message.shard;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(shard, writer);
 		// item_cnt is taken from the message as it stands. Nothing here relates it to the lengths
 		// of the lists written below.
 		int itemCount = message.item_cnt;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(itemCount, writer);
 		int tryLevel = message.try_level;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(tryLevel, writer);
 		int wave = message.wave;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(wave, writer);
 		int reason = message.reason;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(reason, writer);
 		List<MessageDef.Default_EquipmentInfo> list = message.equipment_list;
 		List<MessageDef.Default_EquipmentInfo> items;
@@ -461,7 +461,7 @@ public sealed partial class torroria :  TypeModel {
 	private static void Write(MessageDef.Recv_Msg_C_LegendDungeonResult message, ProtoBuf.ProtoWriter writer){
 		if (message.GetType() != typeof(MessageDef.Recv_Msg_C_LegendDungeonResult)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Recv_Msg_C_LegendDungeonResult), message.GetType());
 		int ret = message.ret;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(ret, writer);
 		List<MessageDef.Default_EquipmentInfo> list = message.equipment_list;
 		List<MessageDef.Default_EquipmentInfo> items;
@@ -603,54 +603,54 @@ public sealed partial class torroria :  TypeModel {
 	private static void Write(MessageDef.Send_Msg_C_PlayInfo message, ProtoBuf.ProtoWriter writer){
 		if (message.GetType() != typeof(MessageDef.Send_Msg_C_PlayInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Send_Msg_C_PlayInfo), message.GetType());
 		int attack = message.attack;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(attack, writer);
 		int defense = message.defense;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(defense, writer);
 		int health = message.health;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(health, writer);
 		int randomBuff = message.random_buff;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(randomBuff, writer);
 		int damagePerSec = message.damage_per_sec;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(damagePerSec, writer);
 		int damagePerCount = message.damage_per_cnt;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(damagePerCount, writer);
 		// boss_health is a long, so values beyond the int32 range survive. It must be read back as
 		// a 64-bit value, as the Read branch for field 7 does.
 		long bossHealth = message.boss_health;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt64(bossHealth, writer);
 		int dungeonType = message.dungeon_type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(dungeonType, writer);
 		int dungeonLevel = message.dungeon_level;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(dungeonLevel, writer);
 		int dungeonWave = message.dungeon_wave;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(dungeonWave, writer);
 		bool clear = message.clear;
 		// Each flag takes one value byte, 0 for false and 1 for true, plus its header byte.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteBoolean(clear, writer);
 		bool goldBuff = message.gold_buff;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteBoolean(goldBuff, writer);
 		bool expBuff = message.exp_buff;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteBoolean(expBuff, writer);
 		bool keyBuff = message.key_buff;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteBoolean(keyBuff, writer);
 		bool speedBuff = message.speed_buff;
 		// Field 15 is the last number whose varint header fits in one byte (15 << 3 = 120). A
 		// field 16 would need two.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteBoolean(speedBuff, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}
@@ -898,7 +898,7 @@ public sealed partial class torroria :  TypeModel {
 	private static void Write(MessageDef.Recv_Msg_C_PlayInfo message, ProtoBuf.ProtoWriter writer){
 		if (message.GetType() != typeof(MessageDef.Recv_Msg_C_PlayInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Recv_Msg_C_PlayInfo), message.GetType());
 		int ret = message.ret;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(ret, writer);
 		ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
 	}

@@ -10,12 +10,12 @@ public sealed partial class torroria : TypeModel {
         // be dropped silently.
         if (obj.GetType() != typeof(MessageDef.Send_Msg_C_SetCollectionItem)) ThrowUnexpectedSubtype(typeof(MessageDef.Send_Msg_C_SetCollectionItem), obj.GetType());
         long val = obj.item_id;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Varint encoding takes 1 to 10 bytes. For example, item_id 300 encodes as two bytes (0xAC
         // 0x02) after the tag byte 0x08.
         ProtoWriter.WriteInt64(val, dest);
 		int val0 = obj.collection;
-		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		// In protobuf a negative int32 written as a varint is sign-extended to 64 bits. For
 		// example, collection -1 takes 10 bytes, not 1.
 		ProtoWriter.WriteInt32(val0, dest);
@@ -57,13 +57,13 @@ public sealed partial class torroria : TypeModel {
     private static void Write(MessageDef.Recv_Msg_C_SetCollectionItem obj, ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(MessageDef.Recv_Msg_C_SetCollectionItem)) ThrowUnexpectedSubtype(typeof(MessageDef.Recv_Msg_C_SetCollectionItem), obj.GetType());
         int val = obj.ret;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
         long val0 = obj.item_id;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt64(val0, dest);
 		int val1 = obj.collection;
-		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		ProtoWriter.WriteInt32(val1, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -100,7 +100,7 @@ public sealed partial class torroria : TypeModel {
     private static void Write(MessageDef.Send_Msg_C_PurchaseByMaterial obj, ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(MessageDef.Send_Msg_C_PurchaseByMaterial)) ThrowUnexpectedSubtype(typeof(MessageDef.Send_Msg_C_PurchaseByMaterial), obj.GetType());
         int val = obj.event_shop_index;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
         if(obj.item != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
@@ -120,7 +120,7 @@ public sealed partial class torroria : TypeModel {
         // whatever default the object already has, so zero and absent cannot be told apart.
         int val5 = obj.random_package_index;
         if (val5 != 0) {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(val5, dest);
         }
         ProtoWriter.AppendExtensionData(obj, dest);
@@ -174,30 +174,30 @@ public sealed partial class torroria : TypeModel {
     private static void Write(MessageDef.Recv_Msg_C_PurchaseByMaterial obj, ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(MessageDef.Recv_Msg_C_PurchaseByMaterial)) ThrowUnexpectedSubtype(typeof(MessageDef.Recv_Msg_C_PurchaseByMaterial), obj.GetType());
         int val = obj.ret;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
         int val0 = obj.reward_type;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val0, dest);
         // gold is the only 64-bit amount in this reply. Changing it to int32 here or in Read would
         // truncate values above 2,147,483,647.
         long val1 = obj.gold;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt64(val1, dest);
         int val2 = obj.gem;
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val2, dest);
         int val3 = obj.key;
-        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val3, dest);
         int val4 = obj.herb;
-        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val4, dest);
         int val5 = obj.shard;
-        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val5, dest);
         int val6 = obj.legend_key;
-        ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val6, dest);
         if(obj.item != null) {
             // Nested fields use the length-delimited wire type. The tag for field 9 is (9 << 3) |
@@ -230,7 +230,7 @@ public sealed partial class torroria : TypeModel {
         // 0 = 104.
         int val13 = obj.random_package_index;
         if (val13 != 0) {
-            ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(val13, dest);
         }
         // Like the other nested rewards, date_contents is omitted when null and merged into any
@@ -348,7 +348,7 @@ public sealed partial class torroria : TypeModel {
         // The header is written unconditionally, so even with dummy 0 the body is two bytes: 0x08
         // 0x00.
         int val = obj.dummy;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -373,11 +373,11 @@ public sealed partial class torroria : TypeModel {
     private static void Write(MessageDef.Recv_Msg_C_GetMaterials obj, ProtoBuf.ProtoWriter dest) {
         if (obj.GetType() != typeof(MessageDef.Recv_Msg_C_GetMaterials)) ThrowUnexpectedSubtype(typeof(MessageDef.Recv_Msg_C_GetMaterials), obj.GetType());
         int val = obj.ret;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
         // A bool is written as varint 0 or 1 and is always sent, including false.
         bool val0 = obj.end;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(val0, dest);
         if (obj.materials != null)
         {

@@ -3,7 +3,7 @@
 /// only the numbers listed in its switch and rejects anything else, so a code added to the protocol
 /// must be added here too.
 /// </summary>
-public sealed class torroria : ProtoBuf.Meta.TypeModel
+public sealed partial class torroria : ProtoBuf.Meta.TypeModel
 {
   /// <summary>
   /// Turns a wire number into an EMessageID. Accepted numbers come in blocks: 0, 1001-1011,
@@ -17,44 +17,44 @@ public sealed class torroria : ProtoBuf.Meta.TypeModel
     int value = source.ReadInt32();
     switch (value)
     {
-      // Zero is accepted and maps to ID_None rather than being rejected.
+      // Zero is accepted and maps to eMI_None rather than being rejected.
       case 0:
-        result = MessageDef.EMessageID.ID_None;
+        result = MessageDef.EMessageID.eMI_None;
         break;
       // In these blocks the number is spelled out in each case, so the wire number is tied to the
       // member named in the case, not to the member's underlying enum value.
       case 1001:
-        result = MessageDef.EMessageID.ID_tagGDCLoginRequest;
+        result = MessageDef.EMessageID.eMI_C_Login;
         break;
       case 1002:
-        result = MessageDef.EMessageID.ID_tagGDCLoginSucceed;
+        result = MessageDef.EMessageID.eMI_C_SearchPlayer;
         break;
       case 1003:
-        result = MessageDef.EMessageID.ID_tagGDCLoginFailed;
+        result = MessageDef.EMessageID.eMI_C_JoinPlayer;
         break;
       case 1004:
-        result = MessageDef.EMessageID.ID_tagGDCPhoneVerifyCode;
+        result = MessageDef.EMessageID.eMI_C_Ready;
         break;
       case 1005:
-        result = MessageDef.EMessageID.ID_tagGDCRegisterAccount;
+        result = MessageDef.EMessageID.eMI_C_StartCount;
         break;
       case 1006:
-        result = MessageDef.EMessageID.ID_tagGDCChangeAccount;
+        result = MessageDef.EMessageID.eMI_C_SendState;
         break;
       case 1007:
-        result = MessageDef.EMessageID.ID_tagGDCForgetPassword;
+        result = MessageDef.EMessageID.eMI_C_UpdateState;
         break;
       case 1008:
-        result = MessageDef.EMessageID.ID_tagGDCGetPassVerifyCode;
+        result = MessageDef.EMessageID.eMI_C_Result;
         break;
       case 1009:
-        result = MessageDef.EMessageID.ID_tagGDCClearPassword;
+        result = MessageDef.EMessageID.eMI_C_LeavePlayer;
         break;
       case 1010:
-        result = MessageDef.EMessageID.ID_tagGDCPrepareEnterGame;
+        result = MessageDef.EMessageID.eMI_C_KeepAlive;
         break;
       case 1011:
-        result = MessageDef.EMessageID.ID_tagGDCEnterGame;
+        result = MessageDef.EMessageID.Msg_C_GMCommand;
         break;
       // 10005 is left out of this run, so reading 10005 throws while 10004 and 10006 both pass.
       case 10001:
@@ -154,130 +154,130 @@ public sealed class torroria : ProtoBuf.Meta.TypeModel
         result = (MessageDef.EMessageID)value;
         break;
       case 20001:
-        result = MessageDef.EMessageID.ID_tagSEnterGameReq;
+        result = MessageDef.EMessageID.Msg_C_Pvp_Login;
         break;
       case 20002:
-        result = MessageDef.EMessageID.ID_tagSEnterGameSucceedRsp;
+        result = MessageDef.EMessageID.Msg_S_Pvp_Ping;
         break;
       case 20003:
-        result = MessageDef.EMessageID.ID_tagSEnterGameFailedRsp;
+        result = MessageDef.EMessageID.Msg_C_Pvp_ServerPlayer;
         break;
       case 20004:
-        result = MessageDef.EMessageID.ID_tagSPlayerReadyState;
+        result = MessageDef.EMessageID.Msg_S_Pvp_JoinPlayer;
         break;
       case 20005:
-        result = MessageDef.EMessageID.ID_tagSGameStartNotice;
+        result = MessageDef.EMessageID.Msg_C_Pvp_Ready;
         break;
       case 20006:
-        result = MessageDef.EMessageID.ID_tagSGameStartNoticeOfCopyMap;
+        result = MessageDef.EMessageID.Msg_S_Pvp_StartCount;
         break;
       case 20007:
-        result = MessageDef.EMessageID.ID_tagSGameExceptionTerminate;
+        result = MessageDef.EMessageID.Msg_S_Pvp_GameResult;
         break;
       case 20008:
-        result = MessageDef.EMessageID.ID_tagSLeaveGameReq;
+        result = MessageDef.EMessageID.Msg_C_Pvp_Rematch;
         break;
       case 20009:
-        result = MessageDef.EMessageID.ID_tagSLeaveGameRsp;
+        result = MessageDef.EMessageID.Msg_S_Pvp_Restart;
         break;
       case 20010:
-        result = MessageDef.EMessageID.ID_tagSGameInfoModifyNotice;
+        result = MessageDef.EMessageID.Msg_C_Pvp_LeavePlayer;
         break;
       case 20011:
-        result = MessageDef.EMessageID.ID_tagSGameAllEndNotice;
+        result = MessageDef.EMessageID.Msg_S_Pvp_LeavePlayer;
         break;
       case 20012:
-        result = MessageDef.EMessageID.ID_tagSGameInfoModifyRsp;
+        result = MessageDef.EMessageID.Msg_CH_Pvp_SpawnObject;
         break;
       case 20013:
-        result = MessageDef.EMessageID.ID_tagSSwapCardWithBagNotice;
+        result = MessageDef.EMessageID.Msg_H_Pvp_SpawnObject;
         break;
       case 20014:
-        result = MessageDef.EMessageID.ID_tagSFacelessFilp;
+        result = MessageDef.EMessageID.Msg_H_Pvp_UnspawnObject;
         break;
       case 20015:
-        result = MessageDef.EMessageID.ID_tagSYesNoInvokeReq;
+        result = MessageDef.EMessageID.Msg_H_Pvp_UpdateMovement;
         break;
       case 20016:
-        result = MessageDef.EMessageID.ID_tagSYesNoInvokeRsp;
+        result = MessageDef.EMessageID.Msg_C_Pvp_UpdateClientMovement;
         break;
       case 20017:
-        result = MessageDef.EMessageID.ID_tagSSelectCardReq;
+        result = MessageDef.EMessageID.Msg_C_Pvp_FireAttack;
         break;
       case 20018:
-        result = MessageDef.EMessageID.ID_tagSSelectCardRsp;
+        result = MessageDef.EMessageID.Msg_C_Pvp_FireJump;
         break;
       case 20019:
-        result = MessageDef.EMessageID.ID_tagSSelectCardFromIDsReq;
+        result = MessageDef.EMessageID.Msg_C_Pvp_FireSkill;
         break;
       case 20020:
-        result = MessageDef.EMessageID.ID_tagSSelectCardFromIDsRsp;
+        result = MessageDef.EMessageID.Msg_H_Pvp_Hit;
         break;
       case 25001:
-        result = MessageDef.EMessageID.ID_tagGDBLoginSucceedRsp;
+        result = MessageDef.EMessageID.Msg_C_Raid_Login;
         break;
       case 25002:
-        result = MessageDef.EMessageID.ID_tagGDBLoginFailedRsp;
+        result = MessageDef.EMessageID.Msg_C_Raid_EnterZone;
         break;
       case 25003:
-        result = MessageDef.EMessageID.ID_tagGDBPhoneVerifyCodeRsp;
+        result = MessageDef.EMessageID.Msg_C_Raid_GetPlayerInfo;
         break;
       case 25004:
-        result = MessageDef.EMessageID.ID_tagGDBChangeAccountResRsp;
+        result = MessageDef.EMessageID.Msg_S_Raid_UpdateState;
         break;
       case 25005:
-        result = MessageDef.EMessageID.ID_tagGDBRefreshRoleAttribRsp;
+        result = MessageDef.EMessageID.Msg_C_Raid_SetPlayerInfo;
         break;
       case 25006:
-        result = MessageDef.EMessageID.ID_tagGDBFlushFirendsVitalityRsp;
+        result = MessageDef.EMessageID.Msg_C_Raid_UpdatePlayerInfo;
         break;
       case 25007:
-        result = MessageDef.EMessageID.ID_tagGDBInitPlayerHeroListRsp;
+        result = MessageDef.EMessageID.Msg_S_Raid_SetHost;
         break;
       case 25008:
-        result = MessageDef.EMessageID.ID_tagGDBAskForExitGameRsp;
+        result = MessageDef.EMessageID.Msg_C_Raid_SpawnObject;
         break;
       case 25009:
-        result = MessageDef.EMessageID.ID_tagGDBAskForStartGameRsp;
+        result = MessageDef.EMessageID.Msg_C_Raid_UpdateObjectInfo;
         break;
       case 25010:
-        result = MessageDef.EMessageID.ID_tagGDBKickoutPlayerRsp;
+        result = MessageDef.EMessageID.Msg_C_Raid_FireAction;
         break;
       case 25011:
-        result = MessageDef.EMessageID.ID_tagGDBUpdateStoreRsp;
+        result = MessageDef.EMessageID.Msg_C_Raid_UpdateHostPlayerInfo;
         break;
       // This block starts at 30000, not at a 1 like the other blocks, so 30000 is a valid code.
       case 30000:
-        result = MessageDef.EMessageID.ID_tagBDBPrizeRankListPVP;
+        result = MessageDef.EMessageID.Msg_C_Command;
         break;
       case 30001:
-        result = MessageDef.EMessageID.ID_tagBDBPrizeRankListPVE;
+        result = MessageDef.EMessageID.Msg_C_LoginForChat;
         break;
       case 30002:
-        result = MessageDef.EMessageID.ID_tagBDBHeartBeat;
+        result = MessageDef.EMessageID.Msg_C_EnterChatChannel;
         break;
       case 30003:
-        result = MessageDef.EMessageID.ID_tagBDBBroadCastMsg;
+        result = MessageDef.EMessageID.Msg_C_LeaveChatChannel;
         break;
       case 30004:
-        result = MessageDef.EMessageID.ID_tagBDBRoleLevelUpDirectlyNotice;
+        result = MessageDef.EMessageID.Msg_C_ChatMessage;
         break;
       case 30005:
-        result = MessageDef.EMessageID.ID_tagBDBRoleNameChangeNotice;
+        result = MessageDef.EMessageID.Msg_B_ChatMessage;
         break;
       case 30006:
-        result = MessageDef.EMessageID.ID_tagBDBLobbyLoadOK;
+        result = MessageDef.EMessageID.Msg_C_NewChatMessage;
         break;
       case 30007:
-        result = MessageDef.EMessageID.ID_tagBDBShutDownServer;
+        result = MessageDef.EMessageID.Msg_B_NewChatMessage;
         break;
       case 30008:
-        result = MessageDef.EMessageID.ID_tagBDBRespectOfflineServer;
+        result = (MessageDef.EMessageID)value;
         break;
       default:
         {
           // ThrowEnumException always throws, so the break and the return below never run for an
-          // unknown number. An unknown number cannot silently come back as the default ID_None.
+          // unknown number. An unknown number cannot silently come back as the default eMI_None.
           source.ThrowEnumException(typeof(MessageDef.EMessageID), value);
           break;
         }
@@ -301,217 +301,217 @@ public sealed class torroria : ProtoBuf.Meta.TypeModel
     {
       // Each number is written explicitly, so the wire value does not depend on the underlying
       // value of the enum member.
-      case MessageDef.EErrorID.E_Success:
+      case MessageDef.EErrorID.eEI_None:
         ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         break;
-      case MessageDef.EErrorID.E_Failed:
+      case MessageDef.EErrorID.eEI_C_Unknown:
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case MessageDef.EErrorID.E_AssertFailed:
+      case MessageDef.EErrorID.eEI_C_NewVersionReleased:
         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
-      case MessageDef.EErrorID.E_RuntimeError:
+      case MessageDef.EErrorID.eEI_C_WaitForPlayer:
         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
-      case MessageDef.EErrorID.E_SrvInternalError:
+      case MessageDef.EErrorID.eEI_C_BigData:
         ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         break;
-      case MessageDef.EErrorID.E_Login_InvalidAccount:
+      case MessageDef.EErrorID.E_NewVersionReleased:
         ProtoBuf.ProtoWriter.WriteInt32(1001, dest);
         break;
-      case MessageDef.EErrorID.E_Login_InvalidPass:
+      case MessageDef.EErrorID.E_VeryBusy:
         ProtoBuf.ProtoWriter.WriteInt32(1002, dest);
         break;
-      case MessageDef.EErrorID.E_Login_WorldIsFull:
+      case MessageDef.EErrorID.E_Kick:
         ProtoBuf.ProtoWriter.WriteInt32(1003, dest);
         break;
-      case MessageDef.EErrorID.E_Login_WorldDown:
+      case MessageDef.EErrorID.E_InvalidAuthKey:
         ProtoBuf.ProtoWriter.WriteInt32(1004, dest);
         break;
-      case MessageDef.EErrorID.E_Login_MasterDbDown:
+      case MessageDef.EErrorID.E_Unknown:
         ProtoBuf.ProtoWriter.WriteInt32(1005, dest);
         break;
-      case MessageDef.EErrorID.E_Login_PlayerBusy:
+      case MessageDef.EErrorID.E_InvalidReceipt:
         ProtoBuf.ProtoWriter.WriteInt32(1006, dest);
         break;
-      case MessageDef.EErrorID.E_Login_Credit_Low:
+      case MessageDef.EErrorID.E_PurchaseGem:
         ProtoBuf.ProtoWriter.WriteInt32(1007, dest);
         break;
-      case MessageDef.EErrorID.E_Login_OK_Update_VersionClient:
+      case MessageDef.EErrorID.E_InvalidGem:
         ProtoBuf.ProtoWriter.WriteInt32(1008, dest);
         break;
-      case MessageDef.EErrorID.E_Login_OK_Update_ExeClient:
+      case MessageDef.EErrorID.E_InvalidNickname:
         ProtoBuf.ProtoWriter.WriteInt32(1009, dest);
         break;
-      case MessageDef.EErrorID.E_Login_Version_ErrorExeClient:
+      case MessageDef.EErrorID.E_NotEnoughGem:
         ProtoBuf.ProtoWriter.WriteInt32(1010, dest);
         break;
-      case MessageDef.EErrorID.E_Login_Forbidden:
+      case MessageDef.EErrorID.E_ChangeNickname:
         ProtoBuf.ProtoWriter.WriteInt32(1011, dest);
         break;
-      case MessageDef.EErrorID.E_Login_TooManyTimes:
+      case MessageDef.EErrorID.E_GetRepository:
         ProtoBuf.ProtoWriter.WriteInt32(1012, dest);
         break;
-      case MessageDef.EErrorID.E_Account_Reg_NameDuplicated:
+      case MessageDef.EErrorID.E_InvalidMsgID:
         ProtoBuf.ProtoWriter.WriteInt32(1013, dest);
         break;
-      case MessageDef.EErrorID.E_Account_Reg_TooLong:
+      case MessageDef.EErrorID.E_DelMsg:
         ProtoBuf.ProtoWriter.WriteInt32(1014, dest);
         break;
-      case MessageDef.EErrorID.E_Account_Reg_TooShort:
+      case MessageDef.EErrorID.E_InvalidGold:
         ProtoBuf.ProtoWriter.WriteInt32(1015, dest);
         break;
-      case MessageDef.EErrorID.E_Account_Invalid:
+      case MessageDef.EErrorID.E_InvalidADTime:
         ProtoBuf.ProtoWriter.WriteInt32(1016, dest);
         break;
-      case MessageDef.EErrorID.E_Account_BlackWordInAccount:
+      case MessageDef.EErrorID.E_ADReward:
         ProtoBuf.ProtoWriter.WriteInt32(1017, dest);
         break;
-      case MessageDef.EErrorID.E_Account_InvalidCharacterInAccount:
+      case MessageDef.EErrorID.E_InvalidKey:
         ProtoBuf.ProtoWriter.WriteInt32(1018, dest);
         break;
-      case MessageDef.EErrorID.E_Account_Change_NameDuplicated:
+      case MessageDef.EErrorID.E_NotEnoughGold:
         ProtoBuf.ProtoWriter.WriteInt32(1019, dest);
         break;
-      case MessageDef.EErrorID.E_Account_UnconfirmPhone:
+      case MessageDef.EErrorID.E_PlayBossMode:
         ProtoBuf.ProtoWriter.WriteInt32(1020, dest);
         break;
-      case MessageDef.EErrorID.E_Account_UnfinishedVerifyProcess:
+      case MessageDef.EErrorID.E_RandomBuff:
         ProtoBuf.ProtoWriter.WriteInt32(1021, dest);
         break;
-      case MessageDef.EErrorID.E_Account_RepeatedRegisterOperation:
+      case MessageDef.EErrorID.E_PlayHuntMode:
         ProtoBuf.ProtoWriter.WriteInt32(1022, dest);
         break;
-      case MessageDef.EErrorID.E_Account_UnRegisteredPhone:
+      case MessageDef.EErrorID.E_InvalidHerb:
         ProtoBuf.ProtoWriter.WriteInt32(1023, dest);
         break;
-      case MessageDef.EErrorID.E_Account_UnRegisteredAccount:
+      case MessageDef.EErrorID.E_UpgradeStats:
         ProtoBuf.ProtoWriter.WriteInt32(1024, dest);
         break;
-      case MessageDef.EErrorID.E_Account_UnmatchedPhone:
+      case MessageDef.EErrorID.E_NotEnoughHerb:
         ProtoBuf.ProtoWriter.WriteInt32(1025, dest);
         break;
-      case MessageDef.EErrorID.E_Account_PhoneDuplicated:
+      case MessageDef.EErrorID.E_NotEnoughKey:
         ProtoBuf.ProtoWriter.WriteInt32(1026, dest);
         break;
-      case MessageDef.EErrorID.E_Account_InvalidSecurityCode:
+      case MessageDef.EErrorID.E_SellItems:
         ProtoBuf.ProtoWriter.WriteInt32(1027, dest);
         break;
-      case MessageDef.EErrorID.E_Account_PasswordDumpDuplicated:
+      case MessageDef.EErrorID.E_OpenChest:
         ProtoBuf.ProtoWriter.WriteInt32(1028, dest);
         break;
-      case MessageDef.EErrorID.E_Account_RegTooMany:
+      case MessageDef.EErrorID.E_ChangeAttr:
         ProtoBuf.ProtoWriter.WriteInt32(1029, dest);
         break;
-      case MessageDef.EErrorID.E_Account_SendSecurityCodeTooMany:
+      case MessageDef.EErrorID.E_ItemComposition:
         ProtoBuf.ProtoWriter.WriteInt32(1030, dest);
         break;
-      case MessageDef.EErrorID.E_Account_ChangePassTooMany:
+      case MessageDef.EErrorID.E_UpgradeSkill:
         ProtoBuf.ProtoWriter.WriteInt32(1031, dest);
         break;
-      case MessageDef.EErrorID.E_Account_ShortPass:
+      case MessageDef.EErrorID.E_GameResult:
         ProtoBuf.ProtoWriter.WriteInt32(1032, dest);
         break;
-      case MessageDef.EErrorID.E_UUIDModuleBusy:
+      case MessageDef.EErrorID.E_CouponReward:
         ProtoBuf.ProtoWriter.WriteInt32(1033, dest);
         break;
-      case MessageDef.EErrorID.E_Account_NewPasswordShort:
+      case MessageDef.EErrorID.E_InventoryCnt:
         ProtoBuf.ProtoWriter.WriteInt32(1034, dest);
         break;
-      case MessageDef.EErrorID.E_Account_NewPasswordEmpty:
+      case MessageDef.EErrorID.E_TrophyCnt:
         ProtoBuf.ProtoWriter.WriteInt32(1035, dest);
         break;
-      case MessageDef.EErrorID.E_Account_NewPasswordSame:
+      case MessageDef.EErrorID.E_Revive:
         ProtoBuf.ProtoWriter.WriteInt32(1036, dest);
         break;
-      case MessageDef.EErrorID.E_Account_OldPasswordWrong:
+      case MessageDef.EErrorID.E_DoneCoupon:
         ProtoBuf.ProtoWriter.WriteInt32(1037, dest);
         break;
-      case MessageDef.EErrorID.E_Account_OldPasswordSame:
+      case MessageDef.EErrorID.E_GetItems:
         ProtoBuf.ProtoWriter.WriteInt32(1038, dest);
         break;
-      case MessageDef.EErrorID.E_SelectEnter_RoleBusy:
+      case MessageDef.EErrorID.E_GetSkills:
         ProtoBuf.ProtoWriter.WriteInt32(1039, dest);
         break;
-      case MessageDef.EErrorID.E_SelectEnter_Forbidden:
+      case MessageDef.EErrorID.E_TrophyItems:
         ProtoBuf.ProtoWriter.WriteInt32(1040, dest);
         break;
-      case MessageDef.EErrorID.E_SelectEnter_Reconect_GameDestoryed:
+      case MessageDef.EErrorID.E_SetNew:
         ProtoBuf.ProtoWriter.WriteInt32(1041, dest);
         break;
-      case MessageDef.EErrorID.E_SelectEnter_Reconect_PlayerAlreadyLeaveGame:
+      case MessageDef.EErrorID.E_SetEquip:
         ProtoBuf.ProtoWriter.WriteInt32(1042, dest);
         break;
-      case MessageDef.EErrorID.E_SelectEnter_Reconect_PlayerCoundNotEnterReconTime:
+      case MessageDef.EErrorID.E_SetLock:
         ProtoBuf.ProtoWriter.WriteInt32(1043, dest);
         break;
-      case MessageDef.EErrorID.E_SelectEnter_Reconect_NotReachedConRoomTime:
+      case MessageDef.EErrorID.E_PvpResult:
         ProtoBuf.ProtoWriter.WriteInt32(1044, dest);
         break;
-      case MessageDef.EErrorID.E_SelectEnter_Reconect_PlayerDidntFinishedLoading:
+      case MessageDef.EErrorID.E_MainStatRedistribution:
         ProtoBuf.ProtoWriter.WriteInt32(1045, dest);
         break;
-      case MessageDef.EErrorID.E_SelectEnter_WaiteConectionTimeout:
+      case MessageDef.EErrorID.E_MainStatRedistributionConfirm:
         ProtoBuf.ProtoWriter.WriteInt32(1046, dest);
         break;
-      case MessageDef.EErrorID.E_Budget_BalanceNotEnough:
+      case MessageDef.EErrorID.E_PlayLegendMode:
         ProtoBuf.ProtoWriter.WriteInt32(1047, dest);
         break;
-      case MessageDef.EErrorID.E_Budget_BPNotEnough:
+      case MessageDef.EErrorID.E_SkillComposition:
         ProtoBuf.ProtoWriter.WriteInt32(1048, dest);
         break;
-      case MessageDef.EErrorID.E_Budget_FreePointNotEnough:
+      case MessageDef.EErrorID.E_Nothing:
         ProtoBuf.ProtoWriter.WriteInt32(1049, dest);
         break;
-      case MessageDef.EErrorID.E_Budget_CoinNotEnough:
+      case MessageDef.EErrorID.E_BlockedId:
         ProtoBuf.ProtoWriter.WriteInt32(1050, dest);
         break;
-      case MessageDef.EErrorID.E_Shop_CareerBagFull:
+      case MessageDef.EErrorID.E_InvalidShard:
         ProtoBuf.ProtoWriter.WriteInt32(1051, dest);
         break;
-      case MessageDef.EErrorID.E_Shop_PlayerBagFull:
+      case MessageDef.EErrorID.E_NotEnoughShard:
         ProtoBuf.ProtoWriter.WriteInt32(1052, dest);
         break;
-      case MessageDef.EErrorID.E_Shop_PlayerStorePositionUnlock_BySwap:
+      case MessageDef.EErrorID.E_SellSkills:
         ProtoBuf.ProtoWriter.WriteInt32(1053, dest);
         break;
-      case MessageDef.EErrorID.E_Shop_RecruitBagFull:
+      case MessageDef.EErrorID.E_SpecialStatRedistribution:
         ProtoBuf.ProtoWriter.WriteInt32(1054, dest);
         break;
-      case MessageDef.EErrorID.E_Shop_RecruitmentRolePoolNotFull:
+      case MessageDef.EErrorID.E_SpecialStatRedistributionConfirm:
         ProtoBuf.ProtoWriter.WriteInt32(1055, dest);
         break;
-      case MessageDef.EErrorID.E_Shop_RecruimentRoleAlreadyFull:
+      case MessageDef.EErrorID.E_HardJob:
         ProtoBuf.ProtoWriter.WriteInt32(1056, dest);
         break;
-      case MessageDef.EErrorID.E_Shop_OneCardBagFull:
+      case MessageDef.EErrorID.E_PlayIceDungeon:
         ProtoBuf.ProtoWriter.WriteInt32(1057, dest);
         break;
-      case MessageDef.EErrorID.E_Shop_BuyCareerBagFull:
+      case MessageDef.EErrorID.E_IceDungeonResult:
         ProtoBuf.ProtoWriter.WriteInt32(1058, dest);
         break;
-      case MessageDef.EErrorID.E_Shop_PlayerFirstPackLoading:
+      case MessageDef.EErrorID.E_Maintenance:
         ProtoBuf.ProtoWriter.WriteInt32(1059, dest);
         break;
-      case MessageDef.EErrorID.E_Shop_StoreNoThisItem:
+      case MessageDef.EErrorID.E_IceDungeonCntOver:
         ProtoBuf.ProtoWriter.WriteInt32(1060, dest);
         break;
-      case MessageDef.EErrorID.E_Shop_DrawCardTypeInCDTime:
+      case MessageDef.EErrorID.E_TransferAccountDelay:
         ProtoBuf.ProtoWriter.WriteInt32(1061, dest);
         break;
-      case MessageDef.EErrorID.E_Shop_DrawCardServerIsBusy:
+      case MessageDef.EErrorID.E_SetCollectionItem:
         ProtoBuf.ProtoWriter.WriteInt32(1062, dest);
         break;
-      case MessageDef.EErrorID.E_Shop_DrawCardRecruitAlreadyFull:
+      case MessageDef.EErrorID.E_ScriptNothing:
         ProtoBuf.ProtoWriter.WriteInt32(1063, dest);
         break;
-      case MessageDef.EErrorID.E_Shop_DrawCardBagFull:
+      case MessageDef.EErrorID.E_PurchaseByMaterial:
         ProtoBuf.ProtoWriter.WriteInt32(1064, dest);
         break;
-      case MessageDef.EErrorID.E_Shop_DrawCardOpTooMoreTimes:
+      case MessageDef.EErrorID.E_RankDungeonCntOver:
         ProtoBuf.ProtoWriter.WriteInt32(1065, dest);
         break;
-      case MessageDef.EErrorID.E_Shop_DrawCardOpWaitPackLoading:
+      case MessageDef.EErrorID.E_TryAgain:
         ProtoBuf.ProtoWriter.WriteInt32(1066, dest);
         break;
       default:

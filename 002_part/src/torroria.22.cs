@@ -92,7 +92,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         value = instance.id;
         // Field 1 is written even when id is 0, so a zero still takes bytes on the wire. The tag
         // 0x08 (field 1 shifted left 3, or wire type 0) plus the varint 0x00 makes two bytes.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value, dest);
         // Extension data goes after all known fields. Readers dispatch by field number, so its
         // position does not affect them.
@@ -160,13 +160,13 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         // in this request but field 7 in Send_Msg_C_MakeItem, so the two layouts are not
         // interchangeable.
         value = instance.script_index;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Under protobuf varint encoding, a negative int32 is sign-extended and takes ten bytes.
         // Zero and small positive values take one byte.
         ProtoWriter.WriteInt32(value, dest);
         long value2;
         value2 = instance.gold;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         // Gold goes out as an int64 varint. The reader for field 2 uses ReadInt64 to match, so
         // values above the int32 range survive.
         ProtoWriter.WriteInt64(value2, dest);
@@ -188,11 +188,11 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         }
         int value3;
         value3 = instance.gem;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value3, dest);
         int value4;
         value4 = instance.shard;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value4, dest);
         global::System.Collections.Generic.List<global::MessageDef.Default_MaterialInfo> delMaterials = instance.del_materials;
         if (delMaterials != null)
@@ -207,7 +207,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         }
         int value5;
         value5 = instance.sub_script_index;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value5, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -377,7 +377,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         }
         int value;
         value = instance.ret;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value, dest);
         List<global::MessageDef.Default_MaterialInfo> materials = instance.materials;
         if (materials != null)
@@ -392,11 +392,11 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         }
         int value2;
         value2 = instance.reward_type;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value2, dest);
         int value3;
         value3 = instance.reward_value;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value3, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -511,11 +511,11 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         global::System.Collections.Generic.List<global::MessageDef.Default_DelItem> delItems;
         int value;
         value = instance.script_index;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value, dest);
         int value2;
         value2 = instance.shard;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value2, dest);
         MessageDef.Default_EquipmentInfo value3;
         value3 = instance.add_item;
@@ -541,7 +541,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         }
         int value4;
         value4 = instance.gem;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value4, dest);
         global::System.Collections.Generic.List<global::MessageDef.Default_MaterialInfo> delMaterials = instance.del_materials;
         if (delMaterials != null)
@@ -556,11 +556,11 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         }
         long value5;
         value5 = instance.gold;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value5, dest);
         int value6;
         value6 = instance.sub_script_index;
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value6, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -742,7 +742,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         }
         int value;
         value = instance.ret;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value, dest);
         MessageDef.Default_EquipmentInfo value2;
         value2 = instance.add_item;
@@ -833,17 +833,17 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         }
         int value;
         value = instance.type;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value, dest);
         int value2;
         value2 = instance.count;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value2, dest);
         long value3;
         // Last_time is sent as a plain int64 varint. No unit or epoch conversion happens in this
         // serializer.
         value3 = instance.last_time;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt64(value3, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -933,7 +933,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         // Dummy is always written, so this request's body is never empty. With dummy at 0 the body
         // is the two bytes 0x08 0x00, plus any extension data.
         value = instance.dummy;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }

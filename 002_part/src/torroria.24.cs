@@ -13,7 +13,7 @@ public sealed partial class torroria : TypeModel
         long x1 = obj.id;
         // Fields are written even when zero, so every message carries id, attach_type,
         // attach_value and expire_time. A zero costs two bytes: the header and a one-byte varint.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // A negative long is written as a 10-byte varint. For example, -1 takes 10 bytes plus the
         // header, so negative ids or times are costly on the wire.
         ProtoWriter.WriteInt64(x1, dest);
@@ -26,13 +26,13 @@ public sealed partial class torroria : TypeModel
             ProtoWriter.WriteString(x2, dest);
         }
         int x3 = obj.attach_type;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(x3, dest);
         int x4 = obj.attach_value;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(x4, dest);
         long x5 = obj.expire_time;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt64(x5, dest);
         // Writes back any unknown fields captured by AppendExtensionData during Read. This lets a
         // message from a newer schema round-trip without losing fields.
@@ -85,10 +85,10 @@ public sealed partial class torroria : TypeModel
     {
         if(obj.GetType() != typeof(MessageDef.Send_Msg_C_SellItems.SellInfo)) ThrowUnexpectedSubtype(typeof(MessageDef.Send_Msg_C_SellItems.SellInfo), obj.GetType());
         long x1 = obj.item_id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(x1, dest);
         int x2 = obj.grade;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(x2, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -119,10 +119,10 @@ public sealed partial class torroria : TypeModel
     {
         if(obj.GetType() != typeof(MessageDef.Send_Msg_C_OpenChest.EquipmentInfo)) ThrowUnexpectedSubtype(typeof(MessageDef.Send_Msg_C_OpenChest.EquipmentInfo), obj.GetType());
         int x1 = obj.index;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(x1, dest);
         int x2 = obj.grade;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(x2, dest);
         byte[] x3 = obj.main_attr;
         if(x3 != null)
@@ -143,7 +143,7 @@ public sealed partial class torroria : TypeModel
             ProtoWriter.WriteBytes(x5, dest);
         }
         int x6 = obj.main_attr_type;
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(x6, dest);
         float x7 = obj.main_attr_value;
         // A float goes out as Fixed32: always 4 bytes after the header, whatever the value.
@@ -204,7 +204,7 @@ public sealed partial class torroria : TypeModel
     {
         if(obj.GetType() != typeof(MessageDef.Send_Msg_C_OpenChest.SkillInfo)) ThrowUnexpectedSubtype(typeof(MessageDef.Send_Msg_C_OpenChest.SkillInfo), obj.GetType());
         int x1 = obj.index;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(x1, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -231,7 +231,7 @@ public sealed partial class torroria : TypeModel
     {
         if(obj.GetType() != typeof(MessageDef.Send_Msg_C_ItemComposition.DelItem)) ThrowUnexpectedSubtype(typeof(MessageDef.Send_Msg_C_ItemComposition.DelItem), obj.GetType());
         long x1 = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(x1, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -260,21 +260,21 @@ public sealed partial class torroria : TypeModel
         // the OpenChest EquipmentInfo: grade is 6 here and 2 there.
         if(obj.GetType() != typeof(MessageDef.Recv_Msg_C_GetItems.EquipmentInfo)) ThrowUnexpectedSubtype(typeof(MessageDef.Recv_Msg_C_GetItems.EquipmentInfo), obj.GetType());
         long x1 = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(x1, dest);
         int x2 = obj.index;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(x2, dest);
         bool x3 = obj.item_new;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(x3, dest);
         bool x4 = obj.item_lock;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(x4, dest);
         int x5 = obj.grade;
         // Field number 5 is not used by this type. grade is sent as field 6, so a field 5 arriving
         // on read falls to the default case and goes into extension data.
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(x5, dest);
         byte[] x6 = obj.main_attr;
         if(x6 != null)
@@ -295,7 +295,7 @@ public sealed partial class torroria : TypeModel
             ProtoWriter.WriteBytes(x8, dest);
         }
         int x9 = obj.main_attr_type;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt32(x9, dest);
         float x10 = obj.main_attr_value;
         ProtoWriter.WriteFieldHeader(11, WireType.Fixed32, dest);
@@ -310,12 +310,12 @@ public sealed partial class torroria : TypeModel
             // reader cannot tell the two apart.
             foreach (int x12 in x11)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(x12, dest);
             }
         }
         int x13 = obj.collection;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
         ProtoWriter.WriteInt32(x13, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -380,7 +380,7 @@ public sealed partial class torroria : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // HasSubValue stops at the end of the packed block. Values are appended after
                     // any already in the list.
-                    while (ProtoReader.HasSubValue(WireType.Varint, source)) {x11.Add(source.ReadInt32());}
+                    while (ProtoReader.HasSubValue(WireType.Variant, source)) {x11.Add(source.ReadInt32());}
                     ProtoReader.EndSubItem(token, source);
                 } else {
                 // Unpacked form: each element has its own header with this field number.
@@ -410,20 +410,20 @@ public sealed partial class torroria : TypeModel
         // Exact-type check, as in the other writers.
         if(obj.GetType() != typeof(MessageDef.Recv_Msg_C_GetSkills.SkillInfo)) ThrowUnexpectedSubtype(typeof(MessageDef.Recv_Msg_C_GetSkills.SkillInfo), obj.GetType());
         long x1 = obj.id;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(x1, dest);
         int x2 = obj.index;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(x2, dest);
         bool x3 = obj.item_new;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(x3, dest);
         bool x4 = obj.item_lock;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(x4, dest);
         int x5 = obj.level;
         // As in GetItems EquipmentInfo, field 5 is skipped. level is sent as field 6.
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(x5, dest);
         // Same precondition: equip_set must be null or a List<int>. The elements go out unpacked
         // under field 7, one header per element.
@@ -432,7 +432,7 @@ public sealed partial class torroria : TypeModel
         {
             foreach (int x7 in x6)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(x7, dest);
             }
         }

@@ -92,7 +92,7 @@ public sealed partial class torroria : TypeModel
         
         // Each header is the field number shifted left by three, ORed with the wire type. Field 1
         // as Varint is 0x08, field 4 as String is 0x22, and field 8 as Fixed32 is 0x45.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val_test, dest);
         
         // Integer fields are written even when zero, so the message always carries them. A
@@ -100,12 +100,12 @@ public sealed partial class torroria : TypeModel
         // while 1 takes one.
         int val = obj.index;
         
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
         
         int val2 = obj.grade;
         
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val2, dest);
         
         byte[] val3 = obj.main_attr;
@@ -136,7 +136,7 @@ public sealed partial class torroria : TypeModel
         
         int val6 = obj.main_attr_type;
         
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val6, dest);
         
         float val7 = obj.main_attr_value;
@@ -231,12 +231,12 @@ public sealed partial class torroria : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Send_Msg_C_SellItems_3_0_39.SellInfo), obj.GetType());
         int val = obj.grade;
         
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
         
         int val2 = obj.cnt;
         
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val2, dest);
         
         ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
@@ -275,19 +275,19 @@ public sealed partial class torroria : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Recv_Msg_C_GetTickets.TicketInfo), obj.GetType());
         int val = obj.type;
         
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val, dest);
         
         long val2 = obj.start_time;
         
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val2, dest);
         
         long val3 = obj.expire_time;
         
         // start_time and expire_time are written as varint Int64, so their byte length grows with
         // magnitude, up to ten bytes for a negative value.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val3, dest);
         
         ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
@@ -336,7 +336,7 @@ public sealed partial class torroria : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Recv_Msg_C_GetRankList.LevelInfo), obj.GetType());
         long val_test = obj.player_id;
         
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val_test, dest);
         
         string val = obj.name;
@@ -350,12 +350,12 @@ public sealed partial class torroria : TypeModel
         
         int val2 = obj.level;
         
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val2, dest);
         
         long val3 = obj.exp;
         
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val3, dest);
         
         ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
@@ -411,7 +411,7 @@ public sealed partial class torroria : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Recv_Msg_C_GetRankList.NormalDungeonInfo), obj.GetType());
         long val_test = obj.player_id;
         
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val_test, dest);
         
         string val = obj.name;
@@ -424,17 +424,17 @@ public sealed partial class torroria : TypeModel
         
         int val2 = obj.level;
         
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val2, dest);
         
         int val3 = obj.dungeon_level;
         
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val3, dest);
         
         int val4 = obj.progress_time;
         
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val4, dest);
         
         ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
@@ -491,7 +491,7 @@ public sealed partial class torroria : TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Recv_Msg_C_GetRankList.ItemInfo), obj.GetType());
         long val_test = obj.player_id;
         
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val_test, dest);
         
         string val = obj.name;
@@ -504,27 +504,27 @@ public sealed partial class torroria : TypeModel
         
         int val2 = obj.level;
         
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val2, dest);
         
         long val3 = obj.item_id;
         
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val3, dest);
         
         int val4 = obj.item_index;
         
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val4, dest);
         
         int val5 = obj.grade;
         
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val5, dest);
         
         int val6 = obj.main_attr_type;
         
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val6, dest);
         
         float val7 = obj.main_attr_value;

@@ -151,15 +151,15 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
 		// Ints are written even when zero, so a rank of 0 still costs two bytes, header 0x08 and
 		// value 0x00.
 		int num = instance.rank;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		// Varint size grows with magnitude. 300 takes two bytes (0xAC 0x02), and a negative int32
 		// such as -1 takes ten.
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		int num2 = instance.dungeon_level;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		int num3 = instance.progress_time;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 		// Extension data goes after the known fields, so unknown fields captured on read go back
 		// out unchanged.
@@ -233,7 +233,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MessageDef.Recv_Msg_C_GetRankList.RankDungeonTotalInfo), instance.GetType());
 		}
 		long num = instance.player_id;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 		string text = instance.name;
 		// A null name is left out entirely. Reading such a message keeps whatever name the target
@@ -246,16 +246,16 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteString(text, dest);
 		}
 		int num2 = instance.level;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		int num3 = instance.rank_1;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 		int num4 = instance.rank_2;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
 		int num5 = instance.rank_3;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -366,7 +366,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MessageDef.Send_Msg_C_ItemExtraction.DelItem), instance.GetType());
 		}
 		long num = instance.id;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 		global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -414,10 +414,10 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MessageDef.Send_Msg_C_ItemAlchemy.EquipmentInfo), instance.GetType());
 		}
 		int num = instance.index;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		int num2 = instance.grade;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		byte[] array = instance.main_attr;
 		// A null array is skipped. An empty array is still written as a header with length 0.
@@ -439,7 +439,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteBytes(array, dest);
 		}
 		int num3 = instance.main_attr_type;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 		float num4 = instance.main_attr_value;
 		// The header for field 7 as Fixed32 is (7<<3)|5 = 0x3D, followed by the float's four
@@ -583,13 +583,13 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
 		}
 		// id is a 64-bit varint, so large ids cost up to ten bytes.
 		long num = instance.id;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 		int num2 = instance.index;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		int num3 = instance.grade;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 		byte[] array = instance.main_attr;
 		if (array != null)
@@ -610,7 +610,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.WriteBytes(array, dest);
 		}
 		int num4 = instance.main_attr_type;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
 		float num5 = instance.main_attr_value;
 		// main_attr_value is field 8 here, with header (8<<3)|5 = 0x45.
@@ -760,10 +760,10 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MessageDef.Recv_Msg_S_ItemNews.EquipmentInfo), instance.GetType());
 		}
 		int num = instance.index;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		int num2 = instance.grade;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		byte[] array = instance.main_attr;
 		// Null byte arrays are left out, so a reader keeps its existing value for that field.

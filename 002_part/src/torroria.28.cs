@@ -100,7 +100,7 @@ public sealed partial class torroria:TypeModel {
           // The field numbers and wire types here must match the cases in Read. Changing one side
           // alone makes the reader misinterpret the bytes. Field 1 as a varint has the tag byte
           // 0x08. A net_id of 300 takes 2 bytes, while any negative value takes 10.
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(obj.net_id, writer);
           // Fixed32 floats always take 4 bytes plus a 1-byte tag, whatever their value. So the
           // five floats add 25 bytes.
@@ -189,11 +189,11 @@ public sealed partial class torroria:TypeModel {
 	{
 	  // Only the exact type is accepted, so fields of a subclass are never silently lost.
 	  if (obj.GetType() != typeof(MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateObjectInfo))  TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateObjectInfo), obj.GetType());
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(obj.net_id, writer);
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(obj.owner_net_id, writer);
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.obj_id, writer);
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, writer);
       global::ProtoBuf.ProtoWriter.WriteSingle(obj.pos_x, writer);
@@ -205,7 +205,7 @@ public sealed partial class torroria:TypeModel {
       global::ProtoBuf.ProtoWriter.WriteSingle(obj.direction_y, writer);
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Fixed32, writer);
       global::ProtoBuf.ProtoWriter.WriteSingle(obj.health, writer);
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.fsm, writer);
           global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 	     }
@@ -297,11 +297,11 @@ public sealed partial class torroria:TypeModel {
     private static void Write(MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateActionInfo obj, global::ProtoBuf.ProtoWriter writer)
 	{
 	  if (obj.GetType() != typeof(MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateActionInfo))  TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateActionInfo), obj.GetType());
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(obj.net_id, writer);
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.action, writer);
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.fire_skill, writer);
           global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 	     }
@@ -352,9 +352,9 @@ public sealed partial class torroria:TypeModel {
     private static void Write(MessageDef.Send_Msg_C_Raid_SpawnObject.ObjectInfo obj, global::ProtoBuf.ProtoWriter writer)
 	{
 	  if (obj.GetType() != typeof(MessageDef.Send_Msg_C_Raid_SpawnObject.ObjectInfo))  TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Send_Msg_C_Raid_SpawnObject.ObjectInfo), obj.GetType());
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(obj.net_id, writer);
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.obj_id, writer);
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, writer);
       global::ProtoBuf.ProtoWriter.WriteSingle(obj.pos_x, writer);
@@ -366,7 +366,7 @@ public sealed partial class torroria:TypeModel {
       global::ProtoBuf.ProtoWriter.WriteSingle(obj.direction_y, writer);
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, writer);
       global::ProtoBuf.ProtoWriter.WriteSingle(obj.health, writer);
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.fsm, writer);
           global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 	     }
@@ -453,11 +453,11 @@ public sealed partial class torroria:TypeModel {
   private static void Write(MessageDef.Default_SkillInfo obj, global::ProtoBuf.ProtoWriter writer)
 	{
 	  if (obj.GetType() != typeof(MessageDef.Default_SkillInfo))  TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Default_SkillInfo), obj.GetType());
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(obj.item_id, writer);
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.index, writer);
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.level, writer);
           global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 	     }
@@ -509,11 +509,11 @@ public sealed partial class torroria:TypeModel {
     private static void Write(MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo obj, global::ProtoBuf.ProtoWriter writer)
 	{
 	  if (obj.GetType() != typeof(MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo))  TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo), obj.GetType());
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.type, writer);
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(obj.start_time, writer);
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(obj.expire_time, writer);
           global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
 	     }

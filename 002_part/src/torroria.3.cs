@@ -20,7 +20,7 @@ public sealed partial class torroria : TypeModel {
                 // before any field is stored on it. Every branch repeats this check, so whichever
                 // field arrives first creates the object.
                 if ((object)value == null) {
-                    value = ((global::MessageDef.Send_Msg_C_GMCommand)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Send_Msg_C_GMCommand(), reader));
+                    global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_GMCommand(), reader);
                 }
                 int intValue = reader.ReadInt32();
                 value.cmd = intValue;
@@ -29,14 +29,14 @@ public sealed partial class torroria : TypeModel {
             // Any field number other than 1 falls through to here. Its raw bytes are stored as
             // extension data rather than skipped, so a later Write can send them back unchanged.
             if ((object)value == null) {
-                value = ((global::MessageDef.Send_Msg_C_GMCommand)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Send_Msg_C_GMCommand(), reader));
+                global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_GMCommand(), reader);
             }
             reader.AppendExtensionData(value);
         }
         // An empty payload with no fields still yields a new instance rather than null. Callers
         // can therefore rely on a non-null result with all fields at their defaults.
         if ((object)value == null) {
-            value = ((global::MessageDef.Send_Msg_C_GMCommand)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Send_Msg_C_GMCommand(), reader));
+            global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_GMCommand(), reader);
         }
         return value;
     }
@@ -78,7 +78,7 @@ public sealed partial class torroria : TypeModel {
             if (field != 1) {
             } else {
                 if ((object)value == null) {
-                    value = ((global::MessageDef.Recv_Msg_C_GMCommand)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Recv_Msg_C_GMCommand(), reader));
+                    global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_GMCommand(), reader);
                 }
                 intValue = reader.ReadInt32();
                 value.cmd = intValue;
@@ -87,7 +87,7 @@ public sealed partial class torroria : TypeModel {
             if (field != 2) {
             } else {
                 if ((object)value == null) {
-                    value = ((global::MessageDef.Recv_Msg_C_GMCommand)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Recv_Msg_C_GMCommand(), reader));
+                    global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_GMCommand(), reader);
                 }
                 intValue = reader.ReadInt32();
                 value.int32_value = intValue;
@@ -96,19 +96,19 @@ public sealed partial class torroria : TypeModel {
             if (field != 3) {
             } else {
                 if ((object)value == null) {
-                    value = ((global::MessageDef.Recv_Msg_C_GMCommand)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Recv_Msg_C_GMCommand(), reader));
+                    global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_GMCommand(), reader);
                 }
                 float floatValue = reader.ReadSingle();
                 value.float_value = floatValue;
                 continue;
             }
             if ((object)value == null) {
-                value = ((global::MessageDef.Recv_Msg_C_GMCommand)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Recv_Msg_C_GMCommand(), reader));
+                global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_GMCommand(), reader);
             }
             reader.AppendExtensionData(value);
         }
         if ((object)value == null) {
-            value = ((global::MessageDef.Recv_Msg_C_GMCommand)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Recv_Msg_C_GMCommand(), reader));
+            global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_GMCommand(), reader);
         }
         return value;
     }
@@ -150,7 +150,7 @@ public sealed partial class torroria : TypeModel {
             if (field != 1) {
             } else {
                 if ((object)value == null) {
-                    value = ((global::MessageDef.Send_Msg_C_Login)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Send_Msg_C_Login(), reader));
+                    global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_Login(), reader);
                 }
                 intValue = reader.ReadInt32();
                 value.platform = intValue;
@@ -159,7 +159,7 @@ public sealed partial class torroria : TypeModel {
             if (field != 2) {
             } else {
                 if ((object)value == null) {
-                    value = ((global::MessageDef.Send_Msg_C_Login)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Send_Msg_C_Login(), reader));
+                    global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_Login(), reader);
                 }
                 intValue = reader.ReadInt32();
                 value.version = intValue;
@@ -169,7 +169,7 @@ public sealed partial class torroria : TypeModel {
             if (field != 3) {
             } else {
                 if ((object)value == null) {
-                    value = ((global::MessageDef.Send_Msg_C_Login)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Send_Msg_C_Login(), reader));
+                    global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_Login(), reader);
                 }
                 longValue = reader.ReadInt64();
                 value.player_id = longValue;
@@ -178,19 +178,19 @@ public sealed partial class torroria : TypeModel {
             if (field != 4) {
             } else {
                 if ((object)value == null) {
-                    value = ((global::MessageDef.Send_Msg_C_Login)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Send_Msg_C_Login(), reader));
+                    global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_Login(), reader);
                 }
                 longValue = reader.ReadInt64();
                 value.machine_id = longValue;
                 continue;
             }
             if ((object)value == null) {
-                value = ((global::MessageDef.Send_Msg_C_Login)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Send_Msg_C_Login(), reader));
+                global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_Login(), reader);
             }
             reader.AppendExtensionData(value);
         }
         if ((object)value == null) {
-            value = ((global::MessageDef.Send_Msg_C_Login)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Send_Msg_C_Login(), reader));
+            global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_Login(), reader);
         }
         return value;
     }
@@ -241,7 +241,7 @@ public sealed partial class torroria : TypeModel {
             if (field != 1) {
             } else {
                 if ((object)value == null) {
-                    value = ((global::MessageDef.Recv_Msg_C_Login)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Recv_Msg_C_Login(), reader));
+                    global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_Login(), reader);
                 }
                 intValue = reader.ReadInt32();
                 value.ret = intValue;
@@ -251,7 +251,7 @@ public sealed partial class torroria : TypeModel {
             if (field != 2) {
             } else {
                 if ((object)value == null) {
-                    value = ((global::MessageDef.Recv_Msg_C_Login)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Recv_Msg_C_Login(), reader));
+                    global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_Login(), reader);
                 }
                 longValue = reader.ReadInt64();
                 value.server_time = longValue;
@@ -260,7 +260,7 @@ public sealed partial class torroria : TypeModel {
             if (field != 3) {
             } else {
                 if ((object)value == null) {
-                    value = ((global::MessageDef.Recv_Msg_C_Login)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Recv_Msg_C_Login(), reader));
+                    global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_Login(), reader);
                 }
                 longValue = reader.ReadInt64();
                 value.player_id = longValue;
@@ -269,7 +269,7 @@ public sealed partial class torroria : TypeModel {
             if (field != 4) {
             } else {
                 if ((object)value == null) {
-                    value = ((global::MessageDef.Recv_Msg_C_Login)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Recv_Msg_C_Login(), reader));
+                    global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_Login(), reader);
                 }
                 longValue = reader.ReadInt64();
                 value.machine_id = longValue;
@@ -278,19 +278,19 @@ public sealed partial class torroria : TypeModel {
             if (field != 5) {
             } else {
                 if ((object)value == null) {
-                    value = ((global::MessageDef.Recv_Msg_C_Login)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Recv_Msg_C_Login(), reader));
+                    global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_Login(), reader);
                 }
                 longValue = reader.ReadInt64();
                 value.session_id = longValue;
                 continue;
             }
             if ((object)value == null) {
-                value = ((global::MessageDef.Recv_Msg_C_Login)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Recv_Msg_C_Login(), reader));
+                global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_Login(), reader);
             }
             reader.AppendExtensionData(value);
         }
         if ((object)value == null) {
-            value = ((global::MessageDef.Recv_Msg_C_Login)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Recv_Msg_C_Login(), reader));
+            global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_Login(), reader);
         }
         return value;
     }
@@ -315,19 +315,19 @@ public sealed partial class torroria : TypeModel {
             if (field != 1) {
             } else {
                 if ((object)value == null) {
-                    value = ((global::MessageDef.Send_Msg_C_GetPlayerInfo)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Send_Msg_C_GetPlayerInfo(), reader));
+                    global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_GetPlayerInfo(), reader);
                 }
                 int intValue = reader.ReadInt32();
                 value.dummy = intValue;
                 continue;
             }
             if ((object)value == null) {
-                value = ((global::MessageDef.Send_Msg_C_GetPlayerInfo)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Send_Msg_C_GetPlayerInfo(), reader));
+                global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_GetPlayerInfo(), reader);
             }
             reader.AppendExtensionData(value);
         }
         if ((object)value == null) {
-            value = ((global::MessageDef.Send_Msg_C_GetPlayerInfo)global::ProtoBuf.ProtoReader.NoteObject(new global::MessageDef.Send_Msg_C_GetPlayerInfo(), reader));
+            global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_GetPlayerInfo(), reader);
         }
         return value;
     }

@@ -10,7 +10,7 @@ public sealed partial class torroria : TypeModel
     /// their own keys. The method only dispatches; the shape of each message is decided by the
     /// matching Write overload.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         // The key is the index the model hands out for a type. Each case number must name the same
         // type that index stands for, because the cast in that case is the only check. If two

@@ -11,7 +11,7 @@ public sealed partial class torroria : TypeModel {
     /// the position at which this model registered that type, so inserting or reordering cases
     /// shifts every later message onto the wrong reader.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         // Keys run in one unbroken block from 0 to 267. Anything outside that block, including a
         // negative key, matches no case and falls through to the null return below.

@@ -19,7 +19,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
     // Scalars are written even when zero, so field 1 is always on the wire. A value of 0 costs 2
     // bytes (08 00) and 300 costs 3 (08 AC 02). A negative int32 is sign-extended to 10 varint
     // bytes, 11 with the header.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component1, writer);
     List<MessageDef.Send_Msg_C_OpenChest.EquipmentInfo> equipmentInfoList = message.equipment_list;
     // A null list writes nothing, and so does an empty one, so the two look the same on the wire.
@@ -158,7 +158,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
     if ((object) ((object) message).GetType() != (object) typeof (MessageDef.Recv_Msg_C_OpenChest))
       ThrowUnexpectedSubtype(typeof (MessageDef.Recv_Msg_C_OpenChest), ((object) message).GetType());
     int component1 = message.ret;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component1, writer);
     List<long> component2 = message.item_id;
     if (component2 != null)
@@ -170,7 +170,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           long instance = enumerator.Current;
           // Ids are written unpacked, with a field header before each value; the reader accepts
           // this form as well as the packed one.
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoWriter.WriteInt64(instance, writer);
         }
       }
@@ -221,7 +221,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           SubItemToken token = ProtoReader.StartSubItem(reader);
           // HasSubValue turns false at the end of the packed block, so a zero-length block adds
           // nothing.
-          while (ProtoReader.HasSubValue(WireType.Varint, reader))
+          while (ProtoReader.HasSubValue(WireType.Variant, reader))
             longList.Add(reader.ReadInt64());
           ProtoReader.EndSubItem(token, reader);
           continue;
@@ -256,26 +256,26 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
     int component1 = message.type;
     // Field numbers here run 1 to 10 with 8 and 10 length-delimited. Renumbering any of them
     // changes the wire format for both sides.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component1, writer);
     int component2 = message.grade;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component2, writer);
     int component3 = message.hold_cnt;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component3, writer);
     int component4 = message.gem;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component4, writer);
     // gold and the ids are int64 varints, so any negative value takes 10 bytes after the header.
     long component5 = message.gold;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
     ProtoWriter.WriteInt64(component5, writer);
     long component6 = message.sacrifice_item_id;
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
     ProtoWriter.WriteInt64(component6, writer);
     long component7 = message.change_item_id;
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
     ProtoWriter.WriteInt64(component7, writer);
     byte[] component8 = message.change_item_attr;
     // A null change_item_attr is left out entirely, while an empty array is still written as a
@@ -286,7 +286,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
       ProtoWriter.WriteBytes(component8, writer);
     }
     int component9 = message.herb;
-    ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component9, writer);
     MessageDef.Default_MaterialInfo component10 = message.material;
     // A null material is left out; nothing is written for it.
@@ -450,7 +450,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
     if ((object) ((object) message).GetType() != (object) typeof (MessageDef.Recv_Msg_C_ChangeAttr))
       ThrowUnexpectedSubtype(typeof (MessageDef.Recv_Msg_C_ChangeAttr), ((object) message).GetType());
     int component = message.ret;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component, writer);
     // Only ret is known for this reply; anything else read earlier goes back out through the
     // extension data.
@@ -502,7 +502,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
     if ((object) ((object) message).GetType() != (object) typeof (MessageDef.Send_Msg_C_ItemComposition))
       ThrowUnexpectedSubtype(typeof (MessageDef.Send_Msg_C_ItemComposition), ((object) message).GetType());
     long component1 = message.gold;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt64(component1, writer);
     List<float> component2 = message.chance;
     if (component2 != null)
@@ -632,7 +632,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
     if ((object) ((object) message).GetType() != (object) typeof (MessageDef.Recv_Msg_C_ItemComposition))
       ThrowUnexpectedSubtype(typeof (MessageDef.Recv_Msg_C_ItemComposition), ((object) message).GetType());
     int component = message.ret;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component, writer);
     ProtoWriter.AppendExtensionData((IExtensible) message, writer);
   }
@@ -683,22 +683,22 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
     if ((object) ((object) message).GetType() != (object) typeof (MessageDef.Send_Msg_C_UpgradeSkill))
       ThrowUnexpectedSubtype(typeof (MessageDef.Send_Msg_C_UpgradeSkill), ((object) message).GetType());
     int component1 = message.type;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component1, writer);
     long component2 = message.skill_id;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteInt64(component2, writer);
     int component3 = message.gem;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component3, writer);
     long component4 = message.gold;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
     ProtoWriter.WriteInt64(component4, writer);
     int component5 = message.herb;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component5, writer);
     long component6 = message.sacrifice_skill_id;
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
     ProtoWriter.WriteInt64(component6, writer);
     ProtoWriter.AppendExtensionData((IExtensible) message, writer);
   }
@@ -798,14 +798,14 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
     if ((object) ((object) message).GetType() != (object) typeof (MessageDef.Recv_Msg_C_UpgradeSkill))
       ThrowUnexpectedSubtype(typeof (MessageDef.Recv_Msg_C_UpgradeSkill), ((object) message).GetType());
     int component1 = message.ret;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component1, writer);
     bool component2 = message.success;
     // The bool is a varint 0 or 1, so false is still sent as 10 00.
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
     ProtoWriter.WriteBoolean(component2, writer);
     int component3 = message.level;
-    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component3, writer);
     ProtoWriter.AppendExtensionData((IExtensible) message, writer);
   }
