@@ -69,11 +69,11 @@ namespace meldelin.Tests
             Assert.Equal(Enumerable.Range(0, 268), knownTypes.Values.OrderBy(k => k));
             // A type listed under another type's key fails the cast in the Serialize switch, or
             // comes back from the Deserialize switch as the other type.
+            MethodInfo roundTrip = typeof(Wire).GetMethod(nameof(Wire.RoundTrip), 1, new[] { Type.MakeGenericMethodParameter(0) });
             foreach (Type type in knownTypes.Keys)
             {
                 object value = Filled.Make(type);
-                object back = typeof(Wire).GetMethod(nameof(Wire.RoundTrip), 1, new[] { Type.MakeGenericMethodParameter(0) })
-                    .MakeGenericMethod(type).Invoke(null, new[] { value });
+                object back = roundTrip.MakeGenericMethod(type).Invoke(null, new[] { value });
                 Filled.AssertEqual(value, back, type.Name);
             }
         }
