@@ -8,12 +8,12 @@ using global::ProtoBuf.Serializers;
 
 public sealed partial class torroria : TypeModel {
 
-	private static MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo Read ( MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo  a, ProtoReader b ) {
+	private static MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo Read ( MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo  obj, ProtoReader source ) {
 		int num;
 
 		// ReadFieldHeader returns 0 at the end of the message. Fields may arrive in any order, and
 		// a repeated field number overwrites the earlier value.
-		while( ( num = b.ReadFieldHeader() ) > 0 ) {
+		while( ( num = source.ReadFieldHeader() ) > 0 ) {
 			int typeid;
 			long id;
 
@@ -22,87 +22,87 @@ public sealed partial class torroria : TypeModel {
 				// The instance is created only when the first field arrives, so an object passed
 				// in by the caller is filled in place. NoteObject registers a new instance with
 				// the reader before any field is assigned.
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo _d = new global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				typeid = b.ReadInt32( );;
-				a.type = typeid;
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo _d = new global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				typeid = source.ReadInt32( );;
+				obj.type = typeid;
 				continue;
 				case	2:
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo _d = new global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo(); ProtoReader.NoteObject( _d, b ); a = _d; }
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo _d = new global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo(); ProtoReader.NoteObject( _d, source ); obj = _d; }
 				// start_time and expire_time are read as 64-bit varints, while type uses a 32-bit
 				// read.
-				id = b.ReadInt64( );;
-				a.start_time = id;
+				id = source.ReadInt64( );;
+				obj.start_time = id;
 				continue;
 				case	3:
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo _d = new global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				id = b.ReadInt64( );;
-				a.expire_time = id;
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo _d = new global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				id = source.ReadInt64( );;
+				obj.expire_time = id;
 				continue;
 			}
 
 			// Any field number not handled above is stored on the object as extension data, so it
 			// survives a later Write instead of being dropped.
-			if ( a == null ) {global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo _d = new global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo(); ProtoReader.NoteObject( _d, b ); a = _d; }
-			b.AppendExtensionData( a );
+			if ( obj == null ) {global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo _d = new global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+			source.AppendExtensionData( obj );
 		}
 		// Reached when the stream held no fields at all. An empty message still yields a fresh
 		// instance, so this method never returns null.
-		if ( a == null ) {global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo _d = new global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo(); ProtoReader.NoteObject( _d, b ); a = _d; }
-		return a;
+		if ( obj == null ) {global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo _d = new global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+		return obj;
 	}
 
 	/// <summary>
 	/// The argument must not be null, because GetType on the next line would throw.
 	/// </summary>
-	private static void Write ( MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo a, ProtoWriter b ) {
+	private static void Write ( MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo obj, ProtoWriter dest ) {
 		// Only the exact type is accepted. A derived instance throws rather than being written
 		// with this type's field layout.
-		if ( object.ReferenceEquals( a.GetType(), typeof(MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo) ) == false ) TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo), a.GetType());
+		if ( object.ReferenceEquals( obj.GetType(), typeof(MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo) ) == false ) TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo), obj.GetType());
 		long v0;
 		int v1;
 
-		v0 = a .item_id;
+		v0 = obj .item_id;
 		// Field numbers and wire types must match the cases in the matching Read. item_id goes out
 		// as a 64-bit varint and index as a 32-bit one.
-		ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b );
-		ProtoWriter.WriteInt64( v0, b );
-		v1 = a .index;
-		ProtoWriter.WriteFieldHeader( 2, WireType.Variant, b );
-		ProtoWriter.WriteInt32( v1, b );
+		ProtoWriter.WriteFieldHeader( 1, WireType.Variant, dest );
+		ProtoWriter.WriteInt64( v0, dest );
+		v1 = obj .index;
+		ProtoWriter.WriteFieldHeader( 2, WireType.Variant, dest );
+		ProtoWriter.WriteInt32( v1, dest );
 
 		// Unknown fields kept from an earlier Read are appended after the known ones, so they are
 		// preserved on a round trip.
-		ProtoWriter.AppendExtensionData( a, b );
+		ProtoWriter.AppendExtensionData( obj, dest );
 	}
-	private static MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo Read ( MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo  a, ProtoReader b ) {
+	private static MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo Read ( MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo  obj, ProtoReader source ) {
 		int num;
 
-		while( ( num = b.ReadFieldHeader() ) > 0 ) {
+		while( ( num = source.ReadFieldHeader() ) > 0 ) {
 			long typeid;
 			int id;
 
 			switch( num ) {
 				case	1:
-				if ( a == null ) {global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo _d = new global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				typeid = b.ReadInt64( );;
-				a.item_id = typeid;
+				if ( obj == null ) {global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo _d = new global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				typeid = source.ReadInt64( );;
+				obj.item_id = typeid;
 				continue;
 				case	2:
-				if ( a == null ) {global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo _d = new global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				id = b.ReadInt32( );;
-				a.index = id;
+				if ( obj == null ) {global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo _d = new global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				id = source.ReadInt32( );;
+				obj.index = id;
 				continue;
 			}
 
-			if ( a == null ) {global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo _d = new global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo(); ProtoReader.NoteObject( _d, b ); a = _d; }
-			b.AppendExtensionData( a );
+			if ( obj == null ) {global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo _d = new global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+			source.AppendExtensionData( obj );
 		}
-		if ( a == null ) {global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo _d = new global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo(); ProtoReader.NoteObject( _d, b ); a = _d; }
-		return a;
+		if ( obj == null ) {global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo _d = new global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+		return obj;
 	}
 
-	private static void Write ( MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats a, ProtoWriter b ) {
-		if ( object.ReferenceEquals( a.GetType(), typeof(MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats) ) == false ) TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats), a.GetType());
+	private static void Write ( MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats obj, ProtoWriter dest ) {
+		if ( object.ReferenceEquals( obj.GetType(), typeof(MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats) ) == false ) TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats), obj.GetType());
 		int v0;
 		int v1;
 		int v2;
@@ -122,63 +122,63 @@ public sealed partial class torroria : TypeModel {
 
 		// All sixteen fields are written unconditionally in order 1 to 16, with no check for
 		// default values. A zero stat still costs a header plus one value byte.
-		v0 = a . set;
-		ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b );
-		ProtoWriter.WriteInt32( v0, b );
-		v1 = a . redistribution;
-		ProtoWriter.WriteFieldHeader( 2, WireType.Variant, b );
-		ProtoWriter.WriteInt32( v1, b );
-		v2 = a . main_stat_level;
-		ProtoWriter.WriteFieldHeader( 3, WireType.Variant, b );
-		ProtoWriter.WriteInt32( v2, b );
-		v3 = a . us_str;
-		ProtoWriter.WriteFieldHeader( 4, WireType.Variant, b );
-		ProtoWriter.WriteInt32( v3, b );
-		v4 = a . us_dex;
-		ProtoWriter.WriteFieldHeader( 5, WireType.Variant, b );
-		ProtoWriter.WriteInt32( v4, b );
-		v5 = a . us_int;
-		ProtoWriter.WriteFieldHeader( 6, WireType.Variant, b );
-		ProtoWriter.WriteInt32( v5, b );
-		v6 = a . us_stm;
-		ProtoWriter.WriteFieldHeader( 7, WireType.Variant, b );
-		ProtoWriter.WriteInt32( v6, b );
-		v7 = a . us_critical_chance;
-		ProtoWriter.WriteFieldHeader( 8, WireType.Variant, b );
-		ProtoWriter.WriteInt32( v7, b );
-		v8 = a . us_critical_damage;
-		ProtoWriter.WriteFieldHeader( 9, WireType.Variant, b );
-		ProtoWriter.WriteInt32( v8, b );
-		v9 = a . us_skill_critical_chance;
-		ProtoWriter.WriteFieldHeader( 10, WireType.Variant, b );
-		ProtoWriter.WriteInt32( v9, b );
-		v10 = a . us_skill_damage;
-		ProtoWriter.WriteFieldHeader( 11, WireType.Variant, b );
-		ProtoWriter.WriteInt32( v10, b );
-		v11 = a . us_hp_up;
-		ProtoWriter.WriteFieldHeader( 12, WireType.Variant, b );
-		ProtoWriter.WriteInt32( v11, b );
-		v12 = a . us_hand_damage;
-		ProtoWriter.WriteFieldHeader( 13, WireType.Variant, b );
-		ProtoWriter.WriteInt32( v12, b );
-		v13 = a . us_damage_extinction;
-		ProtoWriter.WriteFieldHeader( 14, WireType.Variant, b );
-		ProtoWriter.WriteInt32( v13, b );
-		v14 = a . us_special_stat_redistribution;
-		ProtoWriter.WriteFieldHeader( 15, WireType.Variant, b );
-		ProtoWriter.WriteInt32( v14, b );
-		v15 = a . us_special_stat_level;
+		v0 = obj . set;
+		ProtoWriter.WriteFieldHeader( 1, WireType.Variant, dest );
+		ProtoWriter.WriteInt32( v0, dest );
+		v1 = obj . redistribution;
+		ProtoWriter.WriteFieldHeader( 2, WireType.Variant, dest );
+		ProtoWriter.WriteInt32( v1, dest );
+		v2 = obj . main_stat_level;
+		ProtoWriter.WriteFieldHeader( 3, WireType.Variant, dest );
+		ProtoWriter.WriteInt32( v2, dest );
+		v3 = obj . us_str;
+		ProtoWriter.WriteFieldHeader( 4, WireType.Variant, dest );
+		ProtoWriter.WriteInt32( v3, dest );
+		v4 = obj . us_dex;
+		ProtoWriter.WriteFieldHeader( 5, WireType.Variant, dest );
+		ProtoWriter.WriteInt32( v4, dest );
+		v5 = obj . us_int;
+		ProtoWriter.WriteFieldHeader( 6, WireType.Variant, dest );
+		ProtoWriter.WriteInt32( v5, dest );
+		v6 = obj . us_stm;
+		ProtoWriter.WriteFieldHeader( 7, WireType.Variant, dest );
+		ProtoWriter.WriteInt32( v6, dest );
+		v7 = obj . us_critical_chance;
+		ProtoWriter.WriteFieldHeader( 8, WireType.Variant, dest );
+		ProtoWriter.WriteInt32( v7, dest );
+		v8 = obj . us_critical_damage;
+		ProtoWriter.WriteFieldHeader( 9, WireType.Variant, dest );
+		ProtoWriter.WriteInt32( v8, dest );
+		v9 = obj . us_skill_critical_chance;
+		ProtoWriter.WriteFieldHeader( 10, WireType.Variant, dest );
+		ProtoWriter.WriteInt32( v9, dest );
+		v10 = obj . us_skill_damage;
+		ProtoWriter.WriteFieldHeader( 11, WireType.Variant, dest );
+		ProtoWriter.WriteInt32( v10, dest );
+		v11 = obj . us_hp_up;
+		ProtoWriter.WriteFieldHeader( 12, WireType.Variant, dest );
+		ProtoWriter.WriteInt32( v11, dest );
+		v12 = obj . us_hand_damage;
+		ProtoWriter.WriteFieldHeader( 13, WireType.Variant, dest );
+		ProtoWriter.WriteInt32( v12, dest );
+		v13 = obj . us_damage_extinction;
+		ProtoWriter.WriteFieldHeader( 14, WireType.Variant, dest );
+		ProtoWriter.WriteInt32( v13, dest );
+		v14 = obj . us_special_stat_redistribution;
+		ProtoWriter.WriteFieldHeader( 15, WireType.Variant, dest );
+		ProtoWriter.WriteInt32( v14, dest );
+		v15 = obj . us_special_stat_level;
 		// Field 16 is the first number whose header no longer fits in one byte. (16 << 3) | 0 =
 		// 128, so its header takes two bytes, against one byte for fields 1 to 15.
-		ProtoWriter.WriteFieldHeader( 16, WireType.Variant, b );
-		ProtoWriter.WriteInt32( v15, b );
+		ProtoWriter.WriteFieldHeader( 16, WireType.Variant, dest );
+		ProtoWriter.WriteInt32( v15, dest );
 
-		ProtoWriter.AppendExtensionData( a, b );
+		ProtoWriter.AppendExtensionData( obj, dest );
 	}
-	private static MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats Read ( MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats  a, ProtoReader b ) {
+	private static MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats Read ( MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats  obj, ProtoReader source ) {
 		int num;
 
-		while( ( num = b.ReadFieldHeader() ) > 0 ) {
+		while( ( num = source.ReadFieldHeader() ) > 0 ) {
 			int typeid;
 			int id;
 
@@ -186,92 +186,92 @@ public sealed partial class torroria : TypeModel {
 				// Cases 1 to 16 mirror the Write above. A field number added on only one side ends
 				// up as extension data on the other.
 				case	1:
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				typeid = b.ReadInt32( );;
-				a.set = typeid;
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				typeid = source.ReadInt32( );;
+				obj.set = typeid;
 				continue;
 				case	2:
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				typeid = b.ReadInt32( );;
-				a.redistribution = typeid;
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				typeid = source.ReadInt32( );;
+				obj.redistribution = typeid;
 				continue;
 				case	3:
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				typeid = b.ReadInt32( );;
-				a.main_stat_level = typeid;
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				typeid = source.ReadInt32( );;
+				obj.main_stat_level = typeid;
 				continue;
 				case	4:
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				typeid = b.ReadInt32( );;
-				a.us_str = typeid;
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				typeid = source.ReadInt32( );;
+				obj.us_str = typeid;
 				continue;
 				case	5:
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				typeid = b.ReadInt32( );;
-				a.us_dex = typeid;
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				typeid = source.ReadInt32( );;
+				obj.us_dex = typeid;
 				continue;
 				case	6:
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				typeid = b.ReadInt32( );;
-				a.us_int = typeid;
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				typeid = source.ReadInt32( );;
+				obj.us_int = typeid;
 				continue;
 				case	7:
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				typeid = b.ReadInt32( );;
-				a.us_stm = typeid;
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				typeid = source.ReadInt32( );;
+				obj.us_stm = typeid;
 				continue;
 				case	8:
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				typeid = b.ReadInt32( );;
-				a.us_critical_chance = typeid;
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				typeid = source.ReadInt32( );;
+				obj.us_critical_chance = typeid;
 				continue;
 				case	9:
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				typeid = b.ReadInt32( );;
-				a.us_critical_damage = typeid;
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				typeid = source.ReadInt32( );;
+				obj.us_critical_damage = typeid;
 				continue;
 				case	10:
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				typeid = b.ReadInt32( );;
-				a.us_skill_critical_chance = typeid;
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				typeid = source.ReadInt32( );;
+				obj.us_skill_critical_chance = typeid;
 				continue;
 				case	11:
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				typeid = b.ReadInt32( );;
-				a.us_skill_damage = typeid;
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				typeid = source.ReadInt32( );;
+				obj.us_skill_damage = typeid;
 				continue;
 				case	12:
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				typeid = b.ReadInt32( );;
-				a.us_hp_up = typeid;
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				typeid = source.ReadInt32( );;
+				obj.us_hp_up = typeid;
 				continue;
 				case	13:
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				typeid = b.ReadInt32( );;
-				a.us_hand_damage = typeid;
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				typeid = source.ReadInt32( );;
+				obj.us_hand_damage = typeid;
 				continue;
 				case	14:
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				typeid = b.ReadInt32( );;
-				a.us_damage_extinction = typeid;
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				typeid = source.ReadInt32( );;
+				obj.us_damage_extinction = typeid;
 				continue;
 				case	15:
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				typeid = b.ReadInt32( );;
-				a.us_special_stat_redistribution = typeid;
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				typeid = source.ReadInt32( );;
+				obj.us_special_stat_redistribution = typeid;
 				continue;
 				case	16:
-				if ( a == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, b ); a = _d; }
-				typeid = b.ReadInt32( );;
-				a.us_special_stat_level = typeid;
+				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+				typeid = source.ReadInt32( );;
+				obj.us_special_stat_level = typeid;
 				continue;
 			}
 
-			if ( a == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, b ); a = _d; }
-			b.AppendExtensionData( a );
+			if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+			source.AppendExtensionData( obj );
 		}
-		if ( a == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, b ); a = _d; }
-		return a;
+		if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
+		return obj;
 	}
 
 	/// <summary>
