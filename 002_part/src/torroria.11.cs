@@ -78,7 +78,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
             // Fields with tags not matched above are kept as extension data instead of being
             // dropped. The matching Write re-emits them through AppendExtensionData. The cast
             // throws InvalidCastException if the message type does not implement IExtensible.
-            source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+            source.AppendExtensionData(value);
         }
         // This is reached when the stream held no fields at all, as with zero-length input or an
         // empty sub-message. The caller still gets a default-constructed instance, never null,
@@ -179,7 +179,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         // Extension data collected by Read is appended after the known fields, so unknown fields
         // survive a read-then-write pass. Putting it last is harmless because readers match by
         // tag, not by position.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::MessageDef.Send_Msg_C_SellItems_3_0_39 Read(global::MessageDef.Send_Msg_C_SellItems_3_0_39 value, global::ProtoBuf.ProtoReader source)
     {
@@ -371,7 +371,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoReader.NoteObject(local = new global::MessageDef.Send_Msg_C_SellItems_3_0_39(), source);
                 value = local;
             }
-            source.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+            source.AppendExtensionData(value);
         }
         if (value == null)
         {

@@ -4,7 +4,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
   private static void Write(global::MessageDef.Send_Msg_C_SellSkills obj, global::ProtoBuf.ProtoWriter writer) {
     // The check is for the exact type, so a subclass instance throws instead of being written.
     // Without it, any fields a subclass adds would be silently lost.
-    if (((object) obj).GetType() != typeof(global::MessageDef.Send_Msg_C_SellSkills)) ThrowUnexpectedSubtype(typeof(global::MessageDef.Send_Msg_C_SellSkills), ((object) obj).GetType());
+    if (obj.GetType() != typeof(global::MessageDef.Send_Msg_C_SellSkills)) ThrowUnexpectedSubtype(typeof(global::MessageDef.Send_Msg_C_SellSkills), obj.GetType());
 
     // Scalars are written even when zero, so every message always carries field 1. For example,
     // gold = 300 encodes as 08 AC 02: the header (1 << 3 | 0), then 300 as a two-byte varint.
@@ -94,7 +94,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
   }
 
   private static void Write(global::MessageDef.Recv_Msg_C_SellSkills obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object) obj).GetType() != typeof(global::MessageDef.Recv_Msg_C_SellSkills)) ThrowUnexpectedSubtype(typeof(global::MessageDef.Recv_Msg_C_SellSkills), ((object) obj).GetType());
+    if (obj.GetType() != typeof(global::MessageDef.Recv_Msg_C_SellSkills)) ThrowUnexpectedSubtype(typeof(global::MessageDef.Recv_Msg_C_SellSkills), obj.GetType());
 
     int val = obj.ret;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -132,7 +132,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
   }
 
   private static void Write(global::MessageDef.Send_Msg_C_Raid_Login obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object) obj).GetType() != typeof(global::MessageDef.Send_Msg_C_Raid_Login)) ThrowUnexpectedSubtype(typeof(global::MessageDef.Send_Msg_C_Raid_Login), ((object) obj).GetType());
+    if (obj.GetType() != typeof(global::MessageDef.Send_Msg_C_Raid_Login)) ThrowUnexpectedSubtype(typeof(global::MessageDef.Send_Msg_C_Raid_Login), obj.GetType());
 
     // Both ids are always written, even when zero, with headers 0x08 and 0x10.
     long val = obj.player_id;
@@ -181,7 +181,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
   }
 
   private static void Write(global::MessageDef.Recv_Msg_C_Raid_Login obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object) obj).GetType() != typeof(global::MessageDef.Recv_Msg_C_Raid_Login)) ThrowUnexpectedSubtype(typeof(global::MessageDef.Recv_Msg_C_Raid_Login), ((object) obj).GetType());
+    if (obj.GetType() != typeof(global::MessageDef.Recv_Msg_C_Raid_Login)) ThrowUnexpectedSubtype(typeof(global::MessageDef.Recv_Msg_C_Raid_Login), obj.GetType());
 
     int val = obj.ret;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -229,7 +229,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
   }
 
   private static void Write(global::MessageDef.Send_Msg_C_Raid_EnterZone obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object) obj).GetType() != typeof(global::MessageDef.Send_Msg_C_Raid_EnterZone)) ThrowUnexpectedSubtype(typeof(global::MessageDef.Send_Msg_C_Raid_EnterZone), ((object) obj).GetType());
+    if (obj.GetType() != typeof(global::MessageDef.Send_Msg_C_Raid_EnterZone)) ThrowUnexpectedSubtype(typeof(global::MessageDef.Send_Msg_C_Raid_EnterZone), obj.GetType());
 
     int val = obj.zone_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -266,7 +266,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
   }
 
   private static void Write(global::MessageDef.Recv_Msg_C_Raid_EnterZone obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object) obj).GetType() != typeof(global::MessageDef.Recv_Msg_C_Raid_EnterZone)) ThrowUnexpectedSubtype(typeof(global::MessageDef.Recv_Msg_C_Raid_EnterZone), ((object) obj).GetType());
+    if (obj.GetType() != typeof(global::MessageDef.Recv_Msg_C_Raid_EnterZone)) ThrowUnexpectedSubtype(typeof(global::MessageDef.Recv_Msg_C_Raid_EnterZone), obj.GetType());
 
     int val = obj.ret;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -303,7 +303,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
   }
 
   private static void Write(global::MessageDef.Send_Msg_C_Raid_GetPlayerInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object) obj).GetType() != typeof(global::MessageDef.Send_Msg_C_Raid_GetPlayerInfo)) ThrowUnexpectedSubtype(typeof(global::MessageDef.Send_Msg_C_Raid_GetPlayerInfo), ((object) obj).GetType());
+    if (obj.GetType() != typeof(global::MessageDef.Send_Msg_C_Raid_GetPlayerInfo)) ThrowUnexpectedSubtype(typeof(global::MessageDef.Send_Msg_C_Raid_GetPlayerInfo), obj.GetType());
 
     long val = obj.net_id;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -340,7 +340,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
   }
 
   private static void Write(global::MessageDef.Recv_Msg_C_Raid_GetPlayerInfo obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object) obj).GetType() != typeof(global::MessageDef.Recv_Msg_C_Raid_GetPlayerInfo)) ThrowUnexpectedSubtype(typeof(global::MessageDef.Recv_Msg_C_Raid_GetPlayerInfo), ((object) obj).GetType());
+    if (obj.GetType() != typeof(global::MessageDef.Recv_Msg_C_Raid_GetPlayerInfo)) ThrowUnexpectedSubtype(typeof(global::MessageDef.Recv_Msg_C_Raid_GetPlayerInfo), obj.GetType());
 
     int val = obj.ret;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -479,7 +479,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
   /// Extension data goes last.
   /// </summary>
   private static void Write(global::MessageDef.Recv_Msg_S_Raid_UpdateState obj, global::ProtoBuf.ProtoWriter writer) {
-    if (((object) obj).GetType() != typeof(global::MessageDef.Recv_Msg_S_Raid_UpdateState)) ThrowUnexpectedSubtype(typeof(global::MessageDef.Recv_Msg_S_Raid_UpdateState), ((object) obj).GetType());
+    if (obj.GetType() != typeof(global::MessageDef.Recv_Msg_S_Raid_UpdateState)) ThrowUnexpectedSubtype(typeof(global::MessageDef.Recv_Msg_S_Raid_UpdateState), obj.GetType());
 
     global::System.Collections.Generic.List<global::MessageDef.Recv_Msg_S_Raid_UpdateState.UpdatePlayerInfo> arr = obj.update_players;
     if (arr != null) {

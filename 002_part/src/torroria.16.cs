@@ -21,7 +21,7 @@ public sealed partial class torroria : TypeModel {
 					// passes an existing object, the incoming fields are merged into it instead.
 					// NoteObject registers a new instance with the reader before any field is
 					// assigned to it.
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_Raid_UpdateObjectInfo value2 = new MessageDef.Send_Msg_C_Raid_UpdateObjectInfo();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -31,7 +31,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 2: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_Raid_UpdateObjectInfo value2 = new MessageDef.Send_Msg_C_Raid_UpdateObjectInfo();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -41,7 +41,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 3: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_Raid_UpdateObjectInfo value2 = new MessageDef.Send_Msg_C_Raid_UpdateObjectInfo();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -51,7 +51,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 4: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_Raid_UpdateObjectInfo value2 = new MessageDef.Send_Msg_C_Raid_UpdateObjectInfo();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -61,7 +61,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 5: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_Raid_UpdateObjectInfo value2 = new MessageDef.Send_Msg_C_Raid_UpdateObjectInfo();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -71,7 +71,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 6: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_Raid_UpdateObjectInfo value2 = new MessageDef.Send_Msg_C_Raid_UpdateObjectInfo();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -81,7 +81,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 7: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_Raid_UpdateObjectInfo value2 = new MessageDef.Send_Msg_C_Raid_UpdateObjectInfo();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -91,7 +91,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				default: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_Raid_UpdateObjectInfo value2 = new MessageDef.Send_Msg_C_Raid_UpdateObjectInfo();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -105,7 +105,7 @@ public sealed partial class torroria : TypeModel {
 		}
 		// An empty message has no fields, so none of the cases above ran. This step still returns
 		// a fresh instance with default field values, so the result is never null.
-		if (value == (object)null) {
+		if (value == null) {
 			MessageDef.Send_Msg_C_Raid_UpdateObjectInfo value2 = new MessageDef.Send_Msg_C_Raid_UpdateObjectInfo();
 			ProtoReader.NoteObject(value2, source);
 			value = value2;
@@ -136,7 +136,7 @@ public sealed partial class torroria : TypeModel {
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) {
 				case 1: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Recv_Msg_C_Raid_UpdateObjectInfo value2 = new MessageDef.Recv_Msg_C_Raid_UpdateObjectInfo();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -146,7 +146,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				default: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Recv_Msg_C_Raid_UpdateObjectInfo value2 = new MessageDef.Recv_Msg_C_Raid_UpdateObjectInfo();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -156,7 +156,7 @@ public sealed partial class torroria : TypeModel {
 				}
 			}
 		}
-		if (value == (object)null) {
+		if (value == null) {
 			MessageDef.Recv_Msg_C_Raid_UpdateObjectInfo value2 = new MessageDef.Recv_Msg_C_Raid_UpdateObjectInfo();
 			ProtoReader.NoteObject(value2, source);
 			value = value2;
@@ -185,7 +185,7 @@ public sealed partial class torroria : TypeModel {
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) {
 				case 1: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_Raid_FireAction value2 = new MessageDef.Send_Msg_C_Raid_FireAction();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -195,7 +195,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 2: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_Raid_FireAction value2 = new MessageDef.Send_Msg_C_Raid_FireAction();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -205,7 +205,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 3: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_Raid_FireAction value2 = new MessageDef.Send_Msg_C_Raid_FireAction();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -215,7 +215,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				default: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_Raid_FireAction value2 = new MessageDef.Send_Msg_C_Raid_FireAction();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -225,7 +225,7 @@ public sealed partial class torroria : TypeModel {
 				}
 			}
 		}
-		if (value == (object)null) {
+		if (value == null) {
 			MessageDef.Send_Msg_C_Raid_FireAction value2 = new MessageDef.Send_Msg_C_Raid_FireAction();
 			ProtoReader.NoteObject(value2, source);
 			value = value2;
@@ -248,7 +248,7 @@ public sealed partial class torroria : TypeModel {
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) {
 				case 1: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Recv_Msg_C_Raid_FireAction value2 = new MessageDef.Recv_Msg_C_Raid_FireAction();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -258,7 +258,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				default: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Recv_Msg_C_Raid_FireAction value2 = new MessageDef.Recv_Msg_C_Raid_FireAction();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -268,7 +268,7 @@ public sealed partial class torroria : TypeModel {
 				}
 			}
 		}
-		if (value == (object)null) {
+		if (value == null) {
 			MessageDef.Recv_Msg_C_Raid_FireAction value2 = new MessageDef.Recv_Msg_C_Raid_FireAction();
 			ProtoReader.NoteObject(value2, source);
 			value = value2;
@@ -297,7 +297,7 @@ public sealed partial class torroria : TypeModel {
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) {
 				case 1: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_Raid_UpdateHostPlayerInfo value2 = new MessageDef.Send_Msg_C_Raid_UpdateHostPlayerInfo();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -307,7 +307,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 2: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_Raid_UpdateHostPlayerInfo value2 = new MessageDef.Send_Msg_C_Raid_UpdateHostPlayerInfo();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -317,7 +317,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				default: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_Raid_UpdateHostPlayerInfo value2 = new MessageDef.Send_Msg_C_Raid_UpdateHostPlayerInfo();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -327,7 +327,7 @@ public sealed partial class torroria : TypeModel {
 				}
 			}
 		}
-		if (value == (object)null) {
+		if (value == null) {
 			MessageDef.Send_Msg_C_Raid_UpdateHostPlayerInfo value2 = new MessageDef.Send_Msg_C_Raid_UpdateHostPlayerInfo();
 			ProtoReader.NoteObject(value2, source);
 			value = value2;
@@ -350,7 +350,7 @@ public sealed partial class torroria : TypeModel {
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) {
 				case 1: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Recv_Msg_C_Raid_UpdateHostPlayerInfo value2 = new MessageDef.Recv_Msg_C_Raid_UpdateHostPlayerInfo();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -360,7 +360,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				default: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Recv_Msg_C_Raid_UpdateHostPlayerInfo value2 = new MessageDef.Recv_Msg_C_Raid_UpdateHostPlayerInfo();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -370,7 +370,7 @@ public sealed partial class torroria : TypeModel {
 				}
 			}
 		}
-		if (value == (object)null) {
+		if (value == null) {
 			MessageDef.Recv_Msg_C_Raid_UpdateHostPlayerInfo value2 = new MessageDef.Recv_Msg_C_Raid_UpdateHostPlayerInfo();
 			ProtoReader.NoteObject(value2, source);
 			value = value2;
@@ -413,7 +413,7 @@ public sealed partial class torroria : TypeModel {
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) {
 				case 1: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_PlayRandomDungeon value2 = new MessageDef.Send_Msg_C_PlayRandomDungeon();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -423,7 +423,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 2: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_PlayRandomDungeon value2 = new MessageDef.Send_Msg_C_PlayRandomDungeon();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -433,7 +433,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 3: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_PlayRandomDungeon value2 = new MessageDef.Send_Msg_C_PlayRandomDungeon();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -443,7 +443,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 4: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_PlayRandomDungeon value2 = new MessageDef.Send_Msg_C_PlayRandomDungeon();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -453,7 +453,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 5: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_PlayRandomDungeon value2 = new MessageDef.Send_Msg_C_PlayRandomDungeon();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -463,7 +463,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 6: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_PlayRandomDungeon value2 = new MessageDef.Send_Msg_C_PlayRandomDungeon();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -473,7 +473,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				default: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Send_Msg_C_PlayRandomDungeon value2 = new MessageDef.Send_Msg_C_PlayRandomDungeon();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -483,7 +483,7 @@ public sealed partial class torroria : TypeModel {
 				}
 			}
 		}
-		if (value == (object)null) {
+		if (value == null) {
 			MessageDef.Send_Msg_C_PlayRandomDungeon value2 = new MessageDef.Send_Msg_C_PlayRandomDungeon();
 			ProtoReader.NoteObject(value2, source);
 			value = value2;
@@ -514,7 +514,7 @@ public sealed partial class torroria : TypeModel {
 		MessageDef.Default_DateContentsInfo date_contents = obj.date_contents;
 		// When date_contents is null, tag 6 is omitted entirely. A reader then leaves its own
 		// date_contents untouched.
-		if (date_contents != (object)null) {
+		if (date_contents != null) {
 			ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
 			// StartSubItem and EndSubItem wrap the nested message with a length prefix. The header
 			// (6 << 3 | 2) = 0x32 marks the field as length-delimited. Each StartSubItem must be
@@ -534,7 +534,7 @@ public sealed partial class torroria : TypeModel {
 		while ((num = source.ReadFieldHeader()) > 0) {
 			switch (num) {
 				case 1: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Recv_Msg_C_PlayRandomDungeon value2 = new MessageDef.Recv_Msg_C_PlayRandomDungeon();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -544,7 +544,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 2: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Recv_Msg_C_PlayRandomDungeon value2 = new MessageDef.Recv_Msg_C_PlayRandomDungeon();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -554,7 +554,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 3: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Recv_Msg_C_PlayRandomDungeon value2 = new MessageDef.Recv_Msg_C_PlayRandomDungeon();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -564,7 +564,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 4: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Recv_Msg_C_PlayRandomDungeon value2 = new MessageDef.Recv_Msg_C_PlayRandomDungeon();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -574,7 +574,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 5: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Recv_Msg_C_PlayRandomDungeon value2 = new MessageDef.Recv_Msg_C_PlayRandomDungeon();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -584,7 +584,7 @@ public sealed partial class torroria : TypeModel {
 					break;
 				}
 				case 6: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Recv_Msg_C_PlayRandomDungeon value2 = new MessageDef.Recv_Msg_C_PlayRandomDungeon();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -600,14 +600,14 @@ public sealed partial class torroria : TypeModel {
 					ProtoReader.EndSubItem(token, source);
 					// The field is only assigned when the nested Read returns an object, so an
 					// existing date_contents is never cleared here.
-					bool flag = default_DateContentsInfo != (object)null;
+					bool flag = default_DateContentsInfo != null;
 					if (flag) {
 						value.date_contents = default_DateContentsInfo;
 					}
 					break;
 				}
 				default: {
-					if (value == (object)null) {
+					if (value == null) {
 						MessageDef.Recv_Msg_C_PlayRandomDungeon value2 = new MessageDef.Recv_Msg_C_PlayRandomDungeon();
 						ProtoReader.NoteObject(value2, source);
 						value = value2;
@@ -617,7 +617,7 @@ public sealed partial class torroria : TypeModel {
 				}
 			}
 		}
-		if (value == (object)null) {
+		if (value == null) {
 			MessageDef.Recv_Msg_C_PlayRandomDungeon value2 = new MessageDef.Recv_Msg_C_PlayRandomDungeon();
 			ProtoReader.NoteObject(value2, source);
 			value = value2;

@@ -73,7 +73,7 @@ public sealed partial class torroria : TypeModel
                 // Unrecognised field numbers are stored on the object as extension data instead of
                 // being dropped, so Write can send them back out.
                 if (obj == null) ProtoReader.NoteObject(obj = new MessageDef.Send_Msg_C_GameResult_3_0_37.EquipmentInfo(), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
             }
         }
         // A message with no fields still returns a fresh, non-null instance, so callers never
@@ -148,7 +148,7 @@ public sealed partial class torroria : TypeModel
         
         // Extension data kept during a Read goes out after the known fields, so unknown fields
         // survive a read-write round trip.
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     /// <summary>
@@ -215,7 +215,7 @@ public sealed partial class torroria : TypeModel
             else
             {
                 if (obj == null) ProtoReader.NoteObject(obj = new MessageDef.Recv_Msg_C_GameResult_3_0_37.EquipmentInfo(), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
             }
         }
         if (obj == null) ProtoReader.NoteObject(obj = new MessageDef.Recv_Msg_C_GameResult_3_0_37.EquipmentInfo(), source);
@@ -239,7 +239,7 @@ public sealed partial class torroria : TypeModel
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val2, dest);
         
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static MessageDef.Send_Msg_C_SellItems_3_0_39.SellInfo Read(MessageDef.Send_Msg_C_SellItems_3_0_39.SellInfo obj, ProtoReader source)
@@ -262,7 +262,7 @@ public sealed partial class torroria : TypeModel
             else
             {
                 if (obj == null) ProtoReader.NoteObject(obj = new MessageDef.Send_Msg_C_SellItems_3_0_39.SellInfo(), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
             }
         }
         if (obj == null) ProtoReader.NoteObject(obj = new MessageDef.Send_Msg_C_SellItems_3_0_39.SellInfo(), source);
@@ -290,7 +290,7 @@ public sealed partial class torroria : TypeModel
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val3, dest);
         
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     /// <summary>
@@ -323,7 +323,7 @@ public sealed partial class torroria : TypeModel
             else
             {
                 if (obj == null) ProtoReader.NoteObject(obj = new MessageDef.Recv_Msg_C_GetTickets.TicketInfo(), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
             }
         }
         if (obj == null) ProtoReader.NoteObject(obj = new MessageDef.Recv_Msg_C_GetTickets.TicketInfo(), source);
@@ -358,7 +358,7 @@ public sealed partial class torroria : TypeModel
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt64(val3, dest);
         
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static MessageDef.Recv_Msg_C_GetRankList.LevelInfo Read(MessageDef.Recv_Msg_C_GetRankList.LevelInfo obj, ProtoReader source)
@@ -394,7 +394,7 @@ public sealed partial class torroria : TypeModel
             else
             {
                 if (obj == null) ProtoReader.NoteObject(obj = new MessageDef.Recv_Msg_C_GetRankList.LevelInfo(), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
             }
         }
         if (obj == null) ProtoReader.NoteObject(obj = new MessageDef.Recv_Msg_C_GetRankList.LevelInfo(), source);
@@ -437,7 +437,7 @@ public sealed partial class torroria : TypeModel
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val4, dest);
         
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     
     private static MessageDef.Recv_Msg_C_GetRankList.NormalDungeonInfo Read(MessageDef.Recv_Msg_C_GetRankList.NormalDungeonInfo obj, ProtoReader source)
@@ -478,7 +478,7 @@ public sealed partial class torroria : TypeModel
             else
             {
                 if (obj == null) ProtoReader.NoteObject(obj = new MessageDef.Recv_Msg_C_GetRankList.NormalDungeonInfo(), source);
-                source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+                source.AppendExtensionData(obj);
             }
         }
         if (obj == null) ProtoReader.NoteObject(obj = new MessageDef.Recv_Msg_C_GetRankList.NormalDungeonInfo(), source);
@@ -534,6 +534,6 @@ public sealed partial class torroria : TypeModel
         ProtoWriter.WriteFieldHeader(8, WireType.Fixed32, dest);
         ProtoWriter.WriteSingle(val7, dest);
         
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

@@ -78,7 +78,7 @@ public sealed partial class torroria:TypeModel {
         // implement IExtensible, or it throws InvalidCastException.
         default:
           if (obj == null) { obj = new MessageDef.Recv_Msg_S_ItemNews.EquipmentInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           continue;
 	  }
 	}
@@ -116,7 +116,7 @@ public sealed partial class torroria:TypeModel {
       global::ProtoBuf.ProtoWriter.WriteSingle(obj.health, writer);
           // Extension data is written last, so unknown fields captured by Read are re-emitted
           // after the known ones.
-          global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+          global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	     }
     /// <summary>
     /// Reads an UpdatePlayerInfo, merging into obj when obj is given. It creates the instance
@@ -173,7 +173,7 @@ public sealed partial class torroria:TypeModel {
         }
         default:
           if (obj == null) { obj = new MessageDef.Recv_Msg_S_Raid_UpdateState.UpdatePlayerInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           continue;
 	    }
 	  }
@@ -207,7 +207,7 @@ public sealed partial class torroria:TypeModel {
       global::ProtoBuf.ProtoWriter.WriteSingle(obj.health, writer);
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.fsm, writer);
-          global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+          global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	     }
     /// <summary>
     /// Reads an UpdateObjectInfo, merging into obj when obj is given. It never returns null.
@@ -283,7 +283,7 @@ public sealed partial class torroria:TypeModel {
         }
         default:
           if (obj == null) { obj = new MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateObjectInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           continue;
 	    }
 	  }
@@ -303,7 +303,7 @@ public sealed partial class torroria:TypeModel {
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.action, writer);
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.fire_skill, writer);
-          global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+          global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	     }
     /// <summary>
     /// Reads an UpdateActionInfo. Fields absent from the stream keep the values obj already had, or
@@ -338,7 +338,7 @@ public sealed partial class torroria:TypeModel {
         }
         default:
           if (obj == null) { obj = new MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateActionInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           continue;
 	    }
 	  }
@@ -368,7 +368,7 @@ public sealed partial class torroria:TypeModel {
       global::ProtoBuf.ProtoWriter.WriteSingle(obj.health, writer);
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.fsm, writer);
-          global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+          global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	     }
     /// <summary>
     /// Reads an ObjectInfo with the numbering written above. An unknown number goes to extension
@@ -438,7 +438,7 @@ public sealed partial class torroria:TypeModel {
         }
         default:
           if (obj == null) { obj = new MessageDef.Send_Msg_C_Raid_SpawnObject.ObjectInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           continue;
 	    }
 	  }
@@ -459,7 +459,7 @@ public sealed partial class torroria:TypeModel {
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.index, writer);
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(obj.level, writer);
-          global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+          global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	     }
     /// <summary>
     /// Reads a Default_SkillInfo, merging into obj when obj is given. An empty message yields a
@@ -494,7 +494,7 @@ public sealed partial class torroria:TypeModel {
         }
         default:
           if (obj == null) { obj = new MessageDef.Default_SkillInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+          reader.AppendExtensionData(obj);
           continue;
 	    }
 	  }
@@ -515,7 +515,7 @@ public sealed partial class torroria:TypeModel {
       global::ProtoBuf.ProtoWriter.WriteInt64(obj.start_time, writer);
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt64(obj.expire_time, writer);
-          global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+          global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	     }
       #endregion
 }

@@ -19,7 +19,7 @@ public sealed partial class torroria : TypeModel {
                 // The instance is created lazily, and NoteObject registers it with the reader
                 // before any field is stored on it. Every branch repeats this check, so whichever
                 // field arrives first creates the object.
-                if ((object)value == null) {
+                if (value == null) {
                     global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_GMCommand(), reader);
                 }
                 int intValue = reader.ReadInt32();
@@ -28,14 +28,14 @@ public sealed partial class torroria : TypeModel {
             }
             // Any field number other than 1 falls through to here. Its raw bytes are stored as
             // extension data rather than skipped, so a later Write can send them back unchanged.
-            if ((object)value == null) {
+            if (value == null) {
                 global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_GMCommand(), reader);
             }
             reader.AppendExtensionData(value);
         }
         // An empty payload with no fields still yields a new instance rather than null. Callers
         // can therefore rely on a non-null result with all fields at their defaults.
-        if ((object)value == null) {
+        if (value == null) {
             global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_GMCommand(), reader);
         }
         return value;
@@ -77,7 +77,7 @@ public sealed partial class torroria : TypeModel {
             int intValue;
             if (field != 1) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_GMCommand(), reader);
                 }
                 intValue = reader.ReadInt32();
@@ -86,7 +86,7 @@ public sealed partial class torroria : TypeModel {
             }
             if (field != 2) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_GMCommand(), reader);
                 }
                 intValue = reader.ReadInt32();
@@ -95,19 +95,19 @@ public sealed partial class torroria : TypeModel {
             }
             if (field != 3) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_GMCommand(), reader);
                 }
                 float floatValue = reader.ReadSingle();
                 value.float_value = floatValue;
                 continue;
             }
-            if ((object)value == null) {
+            if (value == null) {
                 global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_GMCommand(), reader);
             }
             reader.AppendExtensionData(value);
         }
-        if ((object)value == null) {
+        if (value == null) {
             global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_GMCommand(), reader);
         }
         return value;
@@ -149,7 +149,7 @@ public sealed partial class torroria : TypeModel {
             int intValue;
             if (field != 1) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_Login(), reader);
                 }
                 intValue = reader.ReadInt32();
@@ -158,7 +158,7 @@ public sealed partial class torroria : TypeModel {
             }
             if (field != 2) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_Login(), reader);
                 }
                 intValue = reader.ReadInt32();
@@ -168,7 +168,7 @@ public sealed partial class torroria : TypeModel {
             long longValue;
             if (field != 3) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_Login(), reader);
                 }
                 longValue = reader.ReadInt64();
@@ -177,19 +177,19 @@ public sealed partial class torroria : TypeModel {
             }
             if (field != 4) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_Login(), reader);
                 }
                 longValue = reader.ReadInt64();
                 value.machine_id = longValue;
                 continue;
             }
-            if ((object)value == null) {
+            if (value == null) {
                 global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_Login(), reader);
             }
             reader.AppendExtensionData(value);
         }
-        if ((object)value == null) {
+        if (value == null) {
             global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_Login(), reader);
         }
         return value;
@@ -240,7 +240,7 @@ public sealed partial class torroria : TypeModel {
             int intValue;
             if (field != 1) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_Login(), reader);
                 }
                 intValue = reader.ReadInt32();
@@ -250,7 +250,7 @@ public sealed partial class torroria : TypeModel {
             long longValue;
             if (field != 2) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_Login(), reader);
                 }
                 longValue = reader.ReadInt64();
@@ -259,7 +259,7 @@ public sealed partial class torroria : TypeModel {
             }
             if (field != 3) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_Login(), reader);
                 }
                 longValue = reader.ReadInt64();
@@ -268,7 +268,7 @@ public sealed partial class torroria : TypeModel {
             }
             if (field != 4) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_Login(), reader);
                 }
                 longValue = reader.ReadInt64();
@@ -277,19 +277,19 @@ public sealed partial class torroria : TypeModel {
             }
             if (field != 5) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_Login(), reader);
                 }
                 longValue = reader.ReadInt64();
                 value.session_id = longValue;
                 continue;
             }
-            if ((object)value == null) {
+            if (value == null) {
                 global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_Login(), reader);
             }
             reader.AppendExtensionData(value);
         }
-        if ((object)value == null) {
+        if (value == null) {
             global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Recv_Msg_C_Login(), reader);
         }
         return value;
@@ -314,19 +314,19 @@ public sealed partial class torroria : TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (field != 1) {
             } else {
-                if ((object)value == null) {
+                if (value == null) {
                     global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_GetPlayerInfo(), reader);
                 }
                 int intValue = reader.ReadInt32();
                 value.dummy = intValue;
                 continue;
             }
-            if ((object)value == null) {
+            if (value == null) {
                 global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_GetPlayerInfo(), reader);
             }
             reader.AppendExtensionData(value);
         }
-        if ((object)value == null) {
+        if (value == null) {
             global::ProtoBuf.ProtoReader.NoteObject(value = new global::MessageDef.Send_Msg_C_GetPlayerInfo(), reader);
         }
         return value;

@@ -26,25 +26,25 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Recv_Msg_C_PurchaseGem(), source);
                     // A repeated scalar field simply overwrites the earlier value, so the last
                     // occurrence wins, as protobuf requires.
-                    value.ret = ((int)source.ReadInt32());
+                    value.ret = source.ReadInt32();
                     break;
                 case 2:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Recv_Msg_C_PurchaseGem(), source);
-                    value.sku = ((int)source.ReadInt32());
+                    value.sku = source.ReadInt32();
                     break;
                 case 3:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Recv_Msg_C_PurchaseGem(), source);
-                    value.gem = ((int)source.ReadInt32());
+                    value.gem = source.ReadInt32();
                     break;
                 case 4:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Recv_Msg_C_PurchaseGem(), source);
                     // Gold is 64-bit on the wire and in memory. Reading it with ReadInt32 would
                     // throw on values past the int range.
-                    value.gold = ((long)source.ReadInt64());
+                    value.gold = source.ReadInt64();
                     break;
                 case 5:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Recv_Msg_C_PurchaseGem(), source);
-                    value.herb = ((int)source.ReadInt32());
+                    value.herb = source.ReadInt32();
                     break;
                 case 6:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Recv_Msg_C_PurchaseGem(), source);
@@ -68,15 +68,15 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                     break;
                 case 7:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Recv_Msg_C_PurchaseGem(), source);
-                    value.hunt_cnt = ((int)source.ReadInt32());
+                    value.hunt_cnt = source.ReadInt32();
                     break;
                 case 8:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Recv_Msg_C_PurchaseGem(), source);
-                    value.random_gold = ((int)source.ReadInt32());
+                    value.random_gold = source.ReadInt32();
                     break;
                 case 9:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Recv_Msg_C_PurchaseGem(), source);
-                    value.random_herb = ((int)source.ReadInt32());
+                    value.random_herb = source.ReadInt32();
                     break;
                 case 10:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Recv_Msg_C_PurchaseGem(), source);
@@ -129,7 +129,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteInt32(intgem, dest);
         // Preserved unknown fields go after the known ones. Protobuf readers accept any order, so
         // this does not change what is decoded.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static MessageDef.Send_Msg_C_ChangeNickname Read(MessageDef.Send_Msg_C_ChangeNickname value, ProtoBuf.ProtoReader source)
     {
@@ -148,7 +148,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                     break;
                 case 2:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_ChangeNickname(), source);
-                    value.gem = ((int)source.ReadInt32());
+                    value.gem = source.ReadInt32();
                     break;
                 default:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_ChangeNickname(), source);
@@ -181,7 +181,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         int intgem = obj.gem;
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(intgem, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static MessageDef.Recv_Msg_C_ChangeNickname Read(MessageDef.Recv_Msg_C_ChangeNickname value, ProtoBuf.ProtoReader source)
     {
@@ -191,7 +191,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Recv_Msg_C_ChangeNickname(), source);
-                    value.ret = ((int)source.ReadInt32());
+                    value.ret = source.ReadInt32();
                     break;
                 case 2:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Recv_Msg_C_ChangeNickname(), source);
@@ -202,7 +202,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                     break;
                 case 3:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Recv_Msg_C_ChangeNickname(), source);
-                    value.gem = ((int)source.ReadInt32());
+                    value.gem = source.ReadInt32();
                     break;
                 default:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Recv_Msg_C_ChangeNickname(), source);
@@ -224,7 +224,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         int intdummy = obj.dummy;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(intdummy, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static MessageDef.Send_Msg_C_GetRepository Read(MessageDef.Send_Msg_C_GetRepository value, ProtoBuf.ProtoReader source)
     {
@@ -234,7 +234,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_GetRepository(), source);
-                    value.dummy = ((int)source.ReadInt32());
+                    value.dummy = source.ReadInt32();
                     break;
                 default:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_GetRepository(), source);
@@ -267,7 +267,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                 Write(o3, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static MessageDef.Recv_Msg_C_GetRepository Read(MessageDef.Recv_Msg_C_GetRepository value, ProtoBuf.ProtoReader source)
     {
@@ -277,7 +277,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Recv_Msg_C_GetRepository(), source);
-                    value.ret = ((int)source.ReadInt32());
+                    value.ret = source.ReadInt32();
                     break;
                 case 2:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Recv_Msg_C_GetRepository(), source);
@@ -339,7 +339,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         int intshard = obj.shard;
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(intshard, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static MessageDef.Send_Msg_C_DelMsg Read(MessageDef.Send_Msg_C_DelMsg value, ProtoBuf.ProtoReader source)
     {
@@ -349,27 +349,27 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_DelMsg(), source);
-                    value.id = ((long)source.ReadInt64());
+                    value.id = source.ReadInt64();
                     break;
                 case 2:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_DelMsg(), source);
-                    value.gem = ((int)source.ReadInt32());
+                    value.gem = source.ReadInt32();
                     break;
                 case 3:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_DelMsg(), source);
-                    value.gold = ((long)source.ReadInt64());
+                    value.gold = source.ReadInt64();
                     break;
                 case 4:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_DelMsg(), source);
-                    value.key = ((int)source.ReadInt32());
+                    value.key = source.ReadInt32();
                     break;
                 case 5:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_DelMsg(), source);
-                    value.herb = ((int)source.ReadInt32());
+                    value.herb = source.ReadInt32();
                     break;
                 case 6:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_DelMsg(), source);
-                    value.shard = ((int)source.ReadInt32());
+                    value.shard = source.ReadInt32();
                     break;
                 default:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_DelMsg(), source);
@@ -400,7 +400,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                 Write(o4, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static MessageDef.Recv_Msg_C_DelMsg Read(MessageDef.Recv_Msg_C_DelMsg value, ProtoBuf.ProtoReader source)
     {
@@ -410,7 +410,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Recv_Msg_C_DelMsg(), source);
-                    value.ret = ((int)source.ReadInt32());
+                    value.ret = source.ReadInt32();
                     break;
                 case 2:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Recv_Msg_C_DelMsg(), source);
@@ -469,7 +469,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         int intherb = obj.herb;
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(intherb, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static MessageDef.Send_Msg_C_ADReward Read(MessageDef.Send_Msg_C_ADReward value, ProtoBuf.ProtoReader source)
     {
@@ -479,31 +479,31 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
             {
                 case 1:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_ADReward(), source);
-                    value.ad_type = ((int)source.ReadInt32());
+                    value.ad_type = source.ReadInt32();
                     break;
                 case 2:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_ADReward(), source);
-                    value.value = ((int)source.ReadInt32());
+                    value.value = source.ReadInt32();
                     break;
                 case 3:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_ADReward(), source);
-                    value.value2 = ((int)source.ReadInt32());
+                    value.value2 = source.ReadInt32();
                     break;
                 case 4:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_ADReward(), source);
-                    value.gem = ((int)source.ReadInt32());
+                    value.gem = source.ReadInt32();
                     break;
                 case 5:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_ADReward(), source);
-                    value.gold = ((long)source.ReadInt64());
+                    value.gold = source.ReadInt64();
                     break;
                 case 6:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_ADReward(), source);
-                    value.key = ((int)source.ReadInt32());
+                    value.key = source.ReadInt32();
                     break;
                 case 7:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_ADReward(), source);
-                    value.herb = ((int)source.ReadInt32());
+                    value.herb = source.ReadInt32();
                     break;
                 default:
                     if (value == null) ProtoBuf.ProtoReader.NoteObject(value = new MessageDef.Send_Msg_C_ADReward(), source);
@@ -527,6 +527,6 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         int intret = obj.ret;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(intret, dest);
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

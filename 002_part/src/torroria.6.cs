@@ -13,8 +13,8 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
   {
     // Only the exact type is written. A subclass instance throws here instead of being written
     // without its extra members.
-    if ((object) ((object) message).GetType() != (object) typeof (MessageDef.Send_Msg_C_OpenChest))
-      ThrowUnexpectedSubtype(typeof (MessageDef.Send_Msg_C_OpenChest), ((object) message).GetType());
+    if ((object) message.GetType() != (object) typeof (MessageDef.Send_Msg_C_OpenChest))
+      ThrowUnexpectedSubtype(typeof (MessageDef.Send_Msg_C_OpenChest), message.GetType());
     int component1 = message.type;
     // Scalars are written even when zero, so field 1 is always on the wire. A value of 0 costs 2
     // bytes (08 00) and 300 costs 3 (08 AC 02). A negative int32 is sign-extended to 10 varint
@@ -35,7 +35,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
           // StartSubItem and EndSubItem bracket the nested write so its length can precede it. The
           // header must come first, and the token must be closed before the next field starts.
-          SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
           torroria.Write(instance, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
@@ -45,13 +45,13 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
     if (component2 != null)
     {
       ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) component2, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(component2, writer);
       torroria.Write(component2, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
     // Unknown fields collected while reading are written back after the known ones. A message that
     // is read and rewritten therefore keeps fields this side does not define.
-    ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+    ProtoWriter.AppendExtensionData(message, writer);
   }
 
   /// <summary>
@@ -73,7 +73,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_OpenChest instance = new MessageDef.Send_Msg_C_OpenChest();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           int int32_1 = reader.ReadInt32();
@@ -83,7 +83,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_OpenChest instance = new MessageDef.Send_Msg_C_OpenChest();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           List<MessageDef.Send_Msg_C_OpenChest.EquipmentInfo> equipmentInfoList = message.equipment_list;
@@ -109,7 +109,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_OpenChest instance = new MessageDef.Send_Msg_C_OpenChest();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           // The current skill_info is passed to the nested read, so a second field-3 record is
@@ -131,12 +131,12 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_OpenChest instance = new MessageDef.Send_Msg_C_OpenChest();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           // Any other field number is kept in the message's extension data instead of being
           // dropped. The break leaves only the switch, so reading goes on with the next field.
-          reader.AppendExtensionData((IExtensible) message);
+          reader.AppendExtensionData(message);
           break;
       }
     }
@@ -144,7 +144,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
     if (message == null)
     {
       MessageDef.Send_Msg_C_OpenChest instance = new MessageDef.Send_Msg_C_OpenChest();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
       message = instance;
     }
     return message;
@@ -155,8 +155,8 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(MessageDef.Recv_Msg_C_OpenChest message, ProtoWriter writer)
   {
-    if ((object) ((object) message).GetType() != (object) typeof (MessageDef.Recv_Msg_C_OpenChest))
-      ThrowUnexpectedSubtype(typeof (MessageDef.Recv_Msg_C_OpenChest), ((object) message).GetType());
+    if ((object) message.GetType() != (object) typeof (MessageDef.Recv_Msg_C_OpenChest))
+      ThrowUnexpectedSubtype(typeof (MessageDef.Recv_Msg_C_OpenChest), message.GetType());
     int component1 = message.ret;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component1, writer);
@@ -175,7 +175,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
         }
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+    ProtoWriter.AppendExtensionData(message, writer);
   }
 
   private static MessageDef.Recv_Msg_C_OpenChest Read(MessageDef.Recv_Msg_C_OpenChest message, ProtoReader reader)
@@ -189,7 +189,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Recv_Msg_C_OpenChest instance = new MessageDef.Recv_Msg_C_OpenChest();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           int int32 = reader.ReadInt32();
@@ -199,7 +199,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Recv_Msg_C_OpenChest instance = new MessageDef.Recv_Msg_C_OpenChest();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           List<long> longList = message.item_id;
@@ -229,17 +229,17 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Recv_Msg_C_OpenChest instance = new MessageDef.Recv_Msg_C_OpenChest();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
-          reader.AppendExtensionData((IExtensible) message);
+          reader.AppendExtensionData(message);
           break;
       }
     }
     if (message == null)
     {
       MessageDef.Recv_Msg_C_OpenChest instance = new MessageDef.Recv_Msg_C_OpenChest();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
       message = instance;
     }
     return message;
@@ -251,8 +251,8 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(MessageDef.Send_Msg_C_ChangeAttr message, ProtoWriter writer)
   {
-    if ((object) ((object) message).GetType() != (object) typeof (MessageDef.Send_Msg_C_ChangeAttr))
-      ThrowUnexpectedSubtype(typeof (MessageDef.Send_Msg_C_ChangeAttr), ((object) message).GetType());
+    if ((object) message.GetType() != (object) typeof (MessageDef.Send_Msg_C_ChangeAttr))
+      ThrowUnexpectedSubtype(typeof (MessageDef.Send_Msg_C_ChangeAttr), message.GetType());
     int component1 = message.type;
     // Field numbers here run 1 to 10 with 8 and 10 length-delimited. Renumbering any of them
     // changes the wire format for both sides.
@@ -294,11 +294,11 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
     {
       // The header is (10 << 3) | 2 = 0x52. Field numbers up to 15 fit in one header byte.
       ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-      SubItemToken token = ProtoWriter.StartSubItem((object) component10, writer);
+      SubItemToken token = ProtoWriter.StartSubItem(component10, writer);
       torroria.Write(component10, writer);
       ProtoWriter.EndSubItem(token, writer);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+    ProtoWriter.AppendExtensionData(message, writer);
   }
 
   private static MessageDef.Send_Msg_C_ChangeAttr Read(MessageDef.Send_Msg_C_ChangeAttr message, ProtoReader reader)
@@ -312,7 +312,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_ChangeAttr instance = new MessageDef.Send_Msg_C_ChangeAttr();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           int int32_1 = reader.ReadInt32();
@@ -322,7 +322,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_ChangeAttr instance = new MessageDef.Send_Msg_C_ChangeAttr();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           int int32_2 = reader.ReadInt32();
@@ -332,7 +332,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_ChangeAttr instance = new MessageDef.Send_Msg_C_ChangeAttr();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           int int32_3 = reader.ReadInt32();
@@ -342,7 +342,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_ChangeAttr instance = new MessageDef.Send_Msg_C_ChangeAttr();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           int int32_4 = reader.ReadInt32();
@@ -352,7 +352,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_ChangeAttr instance = new MessageDef.Send_Msg_C_ChangeAttr();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           long int64_1 = reader.ReadInt64();
@@ -362,7 +362,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_ChangeAttr instance = new MessageDef.Send_Msg_C_ChangeAttr();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           long int64_2 = reader.ReadInt64();
@@ -372,7 +372,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_ChangeAttr instance = new MessageDef.Send_Msg_C_ChangeAttr();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           long int64_3 = reader.ReadInt64();
@@ -382,7 +382,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_ChangeAttr instance = new MessageDef.Send_Msg_C_ChangeAttr();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           // AppendBytes joins the incoming bytes onto whatever change_item_attr already holds. Two
@@ -399,7 +399,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_ChangeAttr instance = new MessageDef.Send_Msg_C_ChangeAttr();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           int int32_5 = reader.ReadInt32();
@@ -409,7 +409,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_ChangeAttr instance = new MessageDef.Send_Msg_C_ChangeAttr();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           MessageDef.Default_MaterialInfo material1 = message.material;
@@ -429,17 +429,17 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_ChangeAttr instance = new MessageDef.Send_Msg_C_ChangeAttr();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
-          reader.AppendExtensionData((IExtensible) message);
+          reader.AppendExtensionData(message);
           break;
       }
     }
     if (message == null)
     {
       MessageDef.Send_Msg_C_ChangeAttr instance = new MessageDef.Send_Msg_C_ChangeAttr();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
       message = instance;
     }
     return message;
@@ -447,14 +447,14 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
 
   private static void Write(MessageDef.Recv_Msg_C_ChangeAttr message, ProtoWriter writer)
   {
-    if ((object) ((object) message).GetType() != (object) typeof (MessageDef.Recv_Msg_C_ChangeAttr))
-      ThrowUnexpectedSubtype(typeof (MessageDef.Recv_Msg_C_ChangeAttr), ((object) message).GetType());
+    if ((object) message.GetType() != (object) typeof (MessageDef.Recv_Msg_C_ChangeAttr))
+      ThrowUnexpectedSubtype(typeof (MessageDef.Recv_Msg_C_ChangeAttr), message.GetType());
     int component = message.ret;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component, writer);
     // Only ret is known for this reply; anything else read earlier goes back out through the
     // extension data.
-    ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+    ProtoWriter.AppendExtensionData(message, writer);
   }
 
   private static MessageDef.Recv_Msg_C_ChangeAttr Read(MessageDef.Recv_Msg_C_ChangeAttr message, ProtoReader reader)
@@ -468,7 +468,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Recv_Msg_C_ChangeAttr instance = new MessageDef.Recv_Msg_C_ChangeAttr();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           int int32 = reader.ReadInt32();
@@ -478,17 +478,17 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Recv_Msg_C_ChangeAttr instance = new MessageDef.Recv_Msg_C_ChangeAttr();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
-          reader.AppendExtensionData((IExtensible) message);
+          reader.AppendExtensionData(message);
           break;
       }
     }
     if (message == null)
     {
       MessageDef.Recv_Msg_C_ChangeAttr instance = new MessageDef.Recv_Msg_C_ChangeAttr();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
       message = instance;
     }
     return message;
@@ -499,8 +499,8 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(MessageDef.Send_Msg_C_ItemComposition message, ProtoWriter writer)
   {
-    if ((object) ((object) message).GetType() != (object) typeof (MessageDef.Send_Msg_C_ItemComposition))
-      ThrowUnexpectedSubtype(typeof (MessageDef.Send_Msg_C_ItemComposition), ((object) message).GetType());
+    if ((object) message.GetType() != (object) typeof (MessageDef.Send_Msg_C_ItemComposition))
+      ThrowUnexpectedSubtype(typeof (MessageDef.Send_Msg_C_ItemComposition), message.GetType());
     long component1 = message.gold;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt64(component1, writer);
@@ -530,13 +530,13 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           // Each DelItem is its own length-delimited record under field 3; an empty or null list
           // writes nothing.
           ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-          SubItemToken token = ProtoWriter.StartSubItem((object) instance, writer);
+          SubItemToken token = ProtoWriter.StartSubItem(instance, writer);
           torroria.Write(instance, writer);
           ProtoWriter.EndSubItem(token, writer);
         }
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+    ProtoWriter.AppendExtensionData(message, writer);
   }
 
   private static MessageDef.Send_Msg_C_ItemComposition Read(MessageDef.Send_Msg_C_ItemComposition message, ProtoReader reader)
@@ -550,7 +550,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_ItemComposition instance = new MessageDef.Send_Msg_C_ItemComposition();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           long int64 = reader.ReadInt64();
@@ -560,7 +560,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_ItemComposition instance = new MessageDef.Send_Msg_C_ItemComposition();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           List<float> floatList = message.chance;
@@ -588,7 +588,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_ItemComposition instance = new MessageDef.Send_Msg_C_ItemComposition();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           List<MessageDef.Send_Msg_C_ItemComposition.DelItem> delItemList = message.del_items;
@@ -611,17 +611,17 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_ItemComposition instance = new MessageDef.Send_Msg_C_ItemComposition();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
-          reader.AppendExtensionData((IExtensible) message);
+          reader.AppendExtensionData(message);
           break;
       }
     }
     if (message == null)
     {
       MessageDef.Send_Msg_C_ItemComposition instance = new MessageDef.Send_Msg_C_ItemComposition();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
       message = instance;
     }
     return message;
@@ -629,12 +629,12 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
 
   private static void Write(MessageDef.Recv_Msg_C_ItemComposition message, ProtoWriter writer)
   {
-    if ((object) ((object) message).GetType() != (object) typeof (MessageDef.Recv_Msg_C_ItemComposition))
-      ThrowUnexpectedSubtype(typeof (MessageDef.Recv_Msg_C_ItemComposition), ((object) message).GetType());
+    if ((object) message.GetType() != (object) typeof (MessageDef.Recv_Msg_C_ItemComposition))
+      ThrowUnexpectedSubtype(typeof (MessageDef.Recv_Msg_C_ItemComposition), message.GetType());
     int component = message.ret;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component, writer);
-    ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+    ProtoWriter.AppendExtensionData(message, writer);
   }
 
   private static MessageDef.Recv_Msg_C_ItemComposition Read(MessageDef.Recv_Msg_C_ItemComposition message, ProtoReader reader)
@@ -648,7 +648,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Recv_Msg_C_ItemComposition instance = new MessageDef.Recv_Msg_C_ItemComposition();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           int int32 = reader.ReadInt32();
@@ -658,17 +658,17 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Recv_Msg_C_ItemComposition instance = new MessageDef.Recv_Msg_C_ItemComposition();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
-          reader.AppendExtensionData((IExtensible) message);
+          reader.AppendExtensionData(message);
           break;
       }
     }
     if (message == null)
     {
       MessageDef.Recv_Msg_C_ItemComposition instance = new MessageDef.Recv_Msg_C_ItemComposition();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
       message = instance;
     }
     return message;
@@ -680,8 +680,8 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(MessageDef.Send_Msg_C_UpgradeSkill message, ProtoWriter writer)
   {
-    if ((object) ((object) message).GetType() != (object) typeof (MessageDef.Send_Msg_C_UpgradeSkill))
-      ThrowUnexpectedSubtype(typeof (MessageDef.Send_Msg_C_UpgradeSkill), ((object) message).GetType());
+    if ((object) message.GetType() != (object) typeof (MessageDef.Send_Msg_C_UpgradeSkill))
+      ThrowUnexpectedSubtype(typeof (MessageDef.Send_Msg_C_UpgradeSkill), message.GetType());
     int component1 = message.type;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component1, writer);
@@ -700,7 +700,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
     long component6 = message.sacrifice_skill_id;
     ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
     ProtoWriter.WriteInt64(component6, writer);
-    ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+    ProtoWriter.AppendExtensionData(message, writer);
   }
 
   private static MessageDef.Send_Msg_C_UpgradeSkill Read(MessageDef.Send_Msg_C_UpgradeSkill message, ProtoReader reader)
@@ -714,7 +714,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_UpgradeSkill instance = new MessageDef.Send_Msg_C_UpgradeSkill();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           int int32_1 = reader.ReadInt32();
@@ -724,7 +724,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_UpgradeSkill instance = new MessageDef.Send_Msg_C_UpgradeSkill();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           long int64_1 = reader.ReadInt64();
@@ -734,7 +734,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_UpgradeSkill instance = new MessageDef.Send_Msg_C_UpgradeSkill();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           int int32_2 = reader.ReadInt32();
@@ -744,7 +744,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_UpgradeSkill instance = new MessageDef.Send_Msg_C_UpgradeSkill();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           long int64_2 = reader.ReadInt64();
@@ -754,7 +754,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_UpgradeSkill instance = new MessageDef.Send_Msg_C_UpgradeSkill();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           int int32_3 = reader.ReadInt32();
@@ -764,7 +764,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_UpgradeSkill instance = new MessageDef.Send_Msg_C_UpgradeSkill();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
           long int64_3 = reader.ReadInt64();
@@ -774,17 +774,17 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           if (message == null)
           {
             MessageDef.Send_Msg_C_UpgradeSkill instance = new MessageDef.Send_Msg_C_UpgradeSkill();
-            ProtoReader.NoteObject((object) instance, reader);
+            ProtoReader.NoteObject(instance, reader);
             message = instance;
           }
-          reader.AppendExtensionData((IExtensible) message);
+          reader.AppendExtensionData(message);
           break;
       }
     }
     if (message == null)
     {
       MessageDef.Send_Msg_C_UpgradeSkill instance = new MessageDef.Send_Msg_C_UpgradeSkill();
-      ProtoReader.NoteObject((object) instance, reader);
+      ProtoReader.NoteObject(instance, reader);
       message = instance;
     }
     return message;
@@ -795,8 +795,8 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static void Write(MessageDef.Recv_Msg_C_UpgradeSkill message, ProtoWriter writer)
   {
-    if ((object) ((object) message).GetType() != (object) typeof (MessageDef.Recv_Msg_C_UpgradeSkill))
-      ThrowUnexpectedSubtype(typeof (MessageDef.Recv_Msg_C_UpgradeSkill), ((object) message).GetType());
+    if ((object) message.GetType() != (object) typeof (MessageDef.Recv_Msg_C_UpgradeSkill))
+      ThrowUnexpectedSubtype(typeof (MessageDef.Recv_Msg_C_UpgradeSkill), message.GetType());
     int component1 = message.ret;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component1, writer);
@@ -807,6 +807,6 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
     int component3 = message.level;
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
     ProtoWriter.WriteInt32(component3, writer);
-    ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+    ProtoWriter.AppendExtensionData(message, writer);
   }
 }

@@ -90,7 +90,7 @@ public sealed partial class torroria : TypeModel {
 		ProtoWriter.WriteInt32(_a742, writer);
 	// Extension data is written last, after the known fields, so unknown fields captured on read
 	// are emitted again on write.
-	ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static MessageDef.Send_Msg_C_GetSkills Read(MessageDef.Send_Msg_C_GetSkills obj, ProtoReader reader){int fieldNumber; while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 		if(fieldNumber == 1) {
@@ -147,7 +147,7 @@ public sealed partial class torroria : TypeModel {
 		// written, field 1 and field 3 are present in every encoded message.
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(_a748, writer);
-	ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static MessageDef.Recv_Msg_C_GetSkills Read(MessageDef.Recv_Msg_C_GetSkills obj, ProtoReader reader){int fieldNumber; while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 		if(fieldNumber == 1) {
@@ -230,7 +230,7 @@ public sealed partial class torroria : TypeModel {
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-	ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static MessageDef.Send_Msg_C_TrophyItems Read(MessageDef.Send_Msg_C_TrophyItems obj, ProtoReader reader){int fieldNumber; while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 		if(fieldNumber == 1) {
@@ -291,7 +291,7 @@ public sealed partial class torroria : TypeModel {
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-	ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static MessageDef.Recv_Msg_C_TrophyItems Read(MessageDef.Recv_Msg_C_TrophyItems obj, ProtoReader reader){int fieldNumber; while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 		if(fieldNumber == 1) {
@@ -351,7 +351,7 @@ public sealed partial class torroria : TypeModel {
 		int _a765 = obj.tab;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(_a765, writer);
-	ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static MessageDef.Send_Msg_C_SetNew Read(MessageDef.Send_Msg_C_SetNew obj, ProtoReader reader){int fieldNumber; while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 		if(fieldNumber == 1) {
@@ -385,7 +385,7 @@ public sealed partial class torroria : TypeModel {
 		int _a770 = obj.ret;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(_a770, writer);
-	ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static MessageDef.Recv_Msg_C_SetNew Read(MessageDef.Recv_Msg_C_SetNew obj, ProtoReader reader){int fieldNumber; while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 		if(fieldNumber == 1) {
@@ -432,7 +432,7 @@ public sealed partial class torroria : TypeModel {
 		float _a778 = obj.main_attr_value;
 		ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, writer);
 		ProtoWriter.WriteSingle(_a778, writer);
-	ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static MessageDef.Send_Msg_C_SetEquip Read(MessageDef.Send_Msg_C_SetEquip obj, ProtoReader reader){int fieldNumber; while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 		if(fieldNumber == 1) {
@@ -501,7 +501,7 @@ public sealed partial class torroria : TypeModel {
 		int _a789 = obj.ret;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(_a789, writer);
-	ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static MessageDef.Recv_Msg_C_SetEquip Read(MessageDef.Recv_Msg_C_SetEquip obj, ProtoReader reader){int fieldNumber; while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 		if(fieldNumber == 1) {
@@ -540,7 +540,7 @@ public sealed partial class torroria : TypeModel {
 		bool _a795 = obj.item_lock;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(_a795, writer);
-	ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static MessageDef.Send_Msg_C_SetLock Read(MessageDef.Send_Msg_C_SetLock obj, ProtoReader reader){int fieldNumber; while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 		if(fieldNumber == 1) {
@@ -587,7 +587,7 @@ public sealed partial class torroria : TypeModel {
 		int _a802 = obj.ret;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(_a802, writer);
-	ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	static MessageDef.Recv_Msg_C_SetLock Read(MessageDef.Recv_Msg_C_SetLock obj, ProtoReader reader){int fieldNumber; while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 		if(fieldNumber == 1) {
@@ -623,6 +623,6 @@ public sealed partial class torroria : TypeModel {
 		int _a807 = obj.gem;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(_a807, writer);
-	ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+	ProtoWriter.AppendExtensionData(obj, writer);
 	}
 }

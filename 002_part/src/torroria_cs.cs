@@ -31,7 +31,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteInt32(tier, writer);
     // Preserved unknown fields are appended after the known ones, so a message that was read in
     // and written back keeps them.
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   
   private static Recv_Msg_C_UpgradeCharacteristic Read(Recv_Msg_C_UpgradeCharacteristic obj, global::ProtoBuf.ProtoReader reader) {
@@ -47,7 +47,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Recv_Msg_C_UpgradeCharacteristic recv_Msg_C_UpgradeCharacteristic = new Recv_Msg_C_UpgradeCharacteristic();
-            global::ProtoBuf.ProtoReader.NoteObject((object) recv_Msg_C_UpgradeCharacteristic, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(recv_Msg_C_UpgradeCharacteristic, reader);
             obj = recv_Msg_C_UpgradeCharacteristic;
           }
           int num1 = reader.ReadInt32();
@@ -57,7 +57,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Recv_Msg_C_UpgradeCharacteristic recv_Msg_C_UpgradeCharacteristic = new Recv_Msg_C_UpgradeCharacteristic();
-            global::ProtoBuf.ProtoReader.NoteObject((object) recv_Msg_C_UpgradeCharacteristic, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(recv_Msg_C_UpgradeCharacteristic, reader);
             obj = recv_Msg_C_UpgradeCharacteristic;
           }
           int num2 = reader.ReadInt32();
@@ -67,7 +67,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Recv_Msg_C_UpgradeCharacteristic recv_Msg_C_UpgradeCharacteristic = new Recv_Msg_C_UpgradeCharacteristic();
-            global::ProtoBuf.ProtoReader.NoteObject((object) recv_Msg_C_UpgradeCharacteristic, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(recv_Msg_C_UpgradeCharacteristic, reader);
             obj = recv_Msg_C_UpgradeCharacteristic;
           }
           // ReadBoolean reads a varint, matching the Variant wire type that Write uses for fields
@@ -79,7 +79,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Recv_Msg_C_UpgradeCharacteristic recv_Msg_C_UpgradeCharacteristic = new Recv_Msg_C_UpgradeCharacteristic();
-            global::ProtoBuf.ProtoReader.NoteObject((object) recv_Msg_C_UpgradeCharacteristic, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(recv_Msg_C_UpgradeCharacteristic, reader);
             obj = recv_Msg_C_UpgradeCharacteristic;
           }
           bool flag2 = reader.ReadBoolean();
@@ -89,7 +89,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Recv_Msg_C_UpgradeCharacteristic recv_Msg_C_UpgradeCharacteristic = new Recv_Msg_C_UpgradeCharacteristic();
-            global::ProtoBuf.ProtoReader.NoteObject((object) recv_Msg_C_UpgradeCharacteristic, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(recv_Msg_C_UpgradeCharacteristic, reader);
             obj = recv_Msg_C_UpgradeCharacteristic;
           }
           int num3 = reader.ReadInt32();
@@ -102,10 +102,10 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Recv_Msg_C_UpgradeCharacteristic recv_Msg_C_UpgradeCharacteristic = new Recv_Msg_C_UpgradeCharacteristic();
-            global::ProtoBuf.ProtoReader.NoteObject((object) recv_Msg_C_UpgradeCharacteristic, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(recv_Msg_C_UpgradeCharacteristic, reader);
             obj = recv_Msg_C_UpgradeCharacteristic;
           }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
@@ -114,7 +114,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
     if (obj == null) 
     {
       Recv_Msg_C_UpgradeCharacteristic recv_Msg_C_UpgradeCharacteristic = new Recv_Msg_C_UpgradeCharacteristic();
-      global::ProtoBuf.ProtoReader.NoteObject((object) recv_Msg_C_UpgradeCharacteristic, reader);
+      global::ProtoBuf.ProtoReader.NoteObject(recv_Msg_C_UpgradeCharacteristic, reader);
       obj = recv_Msg_C_UpgradeCharacteristic;
     }
     return obj;
@@ -136,7 +136,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
     int passive = obj.passive;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(passive, writer);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   
   private static Send_Msg_C_SelectPassive Read(Send_Msg_C_SelectPassive obj, global::ProtoBuf.ProtoReader reader) {
@@ -150,7 +150,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Send_Msg_C_SelectPassive sendMsgCSelectPassive = new Send_Msg_C_SelectPassive();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCSelectPassive, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCSelectPassive, reader);
             obj = sendMsgCSelectPassive;
           }
           int num1 = reader.ReadInt32();
@@ -160,7 +160,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Send_Msg_C_SelectPassive sendMsgCSelectPassive = new Send_Msg_C_SelectPassive();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCSelectPassive, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCSelectPassive, reader);
             obj = sendMsgCSelectPassive;
           }
           int num2 = reader.ReadInt32();
@@ -170,7 +170,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Send_Msg_C_SelectPassive sendMsgCSelectPassive = new Send_Msg_C_SelectPassive();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCSelectPassive, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCSelectPassive, reader);
             obj = sendMsgCSelectPassive;
           }
           int num3 = reader.ReadInt32();
@@ -180,17 +180,17 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null)
           {
             Send_Msg_C_SelectPassive sendMsgCSelectPassive = new Send_Msg_C_SelectPassive();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCSelectPassive, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCSelectPassive, reader);
             obj = sendMsgCSelectPassive;
           }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
       Send_Msg_C_SelectPassive sendMsgCSelectPassive = new Send_Msg_C_SelectPassive();
-      global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCSelectPassive, reader);
+      global::ProtoBuf.ProtoReader.NoteObject(sendMsgCSelectPassive, reader);
       obj = sendMsgCSelectPassive;
     }
     return obj;
@@ -202,7 +202,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
     int num = obj.ret;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   
   private static Recv_Msg_C_SelectPassive Read(Recv_Msg_C_SelectPassive obj, global::ProtoBuf.ProtoReader reader) {
@@ -213,7 +213,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Recv_Msg_C_SelectPassive recv_Msg_C_SelectPassive = new Recv_Msg_C_SelectPassive();
-            global::ProtoBuf.ProtoReader.NoteObject((object) recv_Msg_C_SelectPassive, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(recv_Msg_C_SelectPassive, reader);
             obj = recv_Msg_C_SelectPassive;
           }
           int num = reader.ReadInt32();
@@ -223,17 +223,17 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null)
           {
             Recv_Msg_C_SelectPassive recv_Msg_C_SelectPassive = new Recv_Msg_C_SelectPassive();
-            global::ProtoBuf.ProtoReader.NoteObject((object) recv_Msg_C_SelectPassive, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(recv_Msg_C_SelectPassive, reader);
             obj = recv_Msg_C_SelectPassive;
           }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
       Recv_Msg_C_SelectPassive recv_Msg_C_SelectPassive = new Recv_Msg_C_SelectPassive();
-      global::ProtoBuf.ProtoReader.NoteObject((object) recv_Msg_C_SelectPassive, reader);
+      global::ProtoBuf.ProtoReader.NoteObject(recv_Msg_C_SelectPassive, reader);
       obj = recv_Msg_C_SelectPassive;
     }
     return obj;
@@ -250,7 +250,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
     int num = obj.gem;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   
   /// <summary>
@@ -265,7 +265,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Send_Msg_C_ResetPassive sendMsgCResetPassive = new Send_Msg_C_ResetPassive();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCResetPassive, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCResetPassive, reader);
             obj = sendMsgCResetPassive;
           }
           int num1 = reader.ReadInt32();
@@ -275,7 +275,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Send_Msg_C_ResetPassive sendMsgCResetPassive = new Send_Msg_C_ResetPassive();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCResetPassive, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCResetPassive, reader);
             obj = sendMsgCResetPassive;
           }
           int num2 = reader.ReadInt32();
@@ -285,17 +285,17 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null)
           {
             Send_Msg_C_ResetPassive sendMsgCResetPassive = new Send_Msg_C_ResetPassive();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCResetPassive, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCResetPassive, reader);
             obj = sendMsgCResetPassive;
           }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
       Send_Msg_C_ResetPassive sendMsgCResetPassive = new Send_Msg_C_ResetPassive();
-      global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCResetPassive, reader);
+      global::ProtoBuf.ProtoReader.NoteObject(sendMsgCResetPassive, reader);
       obj = sendMsgCResetPassive;
     }
     return obj;
@@ -307,7 +307,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
     int num = obj.ret;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   
   private static Recv_Msg_C_ResetPassive Read(Recv_Msg_C_ResetPassive obj, global::ProtoBuf.ProtoReader reader) {
@@ -318,7 +318,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Recv_Msg_C_ResetPassive recv_Msg_C_ResetPassive = new Recv_Msg_C_ResetPassive();
-            global::ProtoBuf.ProtoReader.NoteObject((object) recv_Msg_C_ResetPassive, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(recv_Msg_C_ResetPassive, reader);
             obj = recv_Msg_C_ResetPassive;
           }
           int num = reader.ReadInt32();
@@ -328,17 +328,17 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null)
           {
             Recv_Msg_C_ResetPassive recv_Msg_C_ResetPassive = new Recv_Msg_C_ResetPassive();
-            global::ProtoBuf.ProtoReader.NoteObject((object) recv_Msg_C_ResetPassive, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(recv_Msg_C_ResetPassive, reader);
             obj = recv_Msg_C_ResetPassive;
           }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
       Recv_Msg_C_ResetPassive recv_Msg_C_ResetPassive = new Recv_Msg_C_ResetPassive();
-      global::ProtoBuf.ProtoReader.NoteObject((object) recv_Msg_C_ResetPassive, reader);
+      global::ProtoBuf.ProtoReader.NoteObject(recv_Msg_C_ResetPassive, reader);
       obj = recv_Msg_C_ResetPassive;
     }
     return obj;
@@ -352,7 +352,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
     int dummy = obj.dummy;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(dummy, writer);
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   
   private static Send_Msg_C_GetCharacteristics Read(Send_Msg_C_GetCharacteristics obj, global::ProtoBuf.ProtoReader reader) {
@@ -363,7 +363,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Send_Msg_C_GetCharacteristics sendMsgCGetCharacteristics = new Send_Msg_C_GetCharacteristics();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCGetCharacteristics, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCGetCharacteristics, reader);
             obj = sendMsgCGetCharacteristics;
           }
           int num = reader.ReadInt32();
@@ -373,17 +373,17 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null)
           {
             Send_Msg_C_GetCharacteristics sendMsgCGetCharacteristics = new Send_Msg_C_GetCharacteristics();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCGetCharacteristics, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCGetCharacteristics, reader);
             obj = sendMsgCGetCharacteristics;
           }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
       Send_Msg_C_GetCharacteristics sendMsgCGetCharacteristics = new Send_Msg_C_GetCharacteristics();
-      global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCGetCharacteristics, reader);
+      global::ProtoBuf.ProtoReader.NoteObject(sendMsgCGetCharacteristics, reader);
       obj = sendMsgCGetCharacteristics;
     }
     return obj;
@@ -409,13 +409,13 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
           // StartSubItem and EndSubItem wrap the nested Write so that its bytes are preceded by
           // their length. The reader depends on that prefix to know where each element ends.
-          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
           torroria.Write(current, writer);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
       }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   
   private static Recv_Msg_C_GetCharacteristics Read(Recv_Msg_C_GetCharacteristics obj, global::ProtoBuf.ProtoReader reader) {
@@ -426,7 +426,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Recv_Msg_C_GetCharacteristics recv_Msg_C_GetCharacteristics = new Recv_Msg_C_GetCharacteristics();
-            global::ProtoBuf.ProtoReader.NoteObject((object) recv_Msg_C_GetCharacteristics, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(recv_Msg_C_GetCharacteristics, reader);
             obj = recv_Msg_C_GetCharacteristics;
           }
           int num = reader.ReadInt32();
@@ -436,7 +436,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Recv_Msg_C_GetCharacteristics recv_Msg_C_GetCharacteristics = new Recv_Msg_C_GetCharacteristics();
-            global::ProtoBuf.ProtoReader.NoteObject((object) recv_Msg_C_GetCharacteristics, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(recv_Msg_C_GetCharacteristics, reader);
             obj = recv_Msg_C_GetCharacteristics;
           }
           System.Collections.Generic.List<Recv_Msg_C_GetCharacteristics.CharacteristicInfo> characteristics = obj.characteristics;
@@ -465,17 +465,17 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Recv_Msg_C_GetCharacteristics recv_Msg_C_GetCharacteristics = new Recv_Msg_C_GetCharacteristics();
-            global::ProtoBuf.ProtoReader.NoteObject((object) recv_Msg_C_GetCharacteristics, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(recv_Msg_C_GetCharacteristics, reader);
             obj = recv_Msg_C_GetCharacteristics;
           }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null) 
     {
       Recv_Msg_C_GetCharacteristics recv_Msg_C_GetCharacteristics = new Recv_Msg_C_GetCharacteristics();
-      global::ProtoBuf.ProtoReader.NoteObject((object) recv_Msg_C_GetCharacteristics, reader);
+      global::ProtoBuf.ProtoReader.NoteObject(recv_Msg_C_GetCharacteristics, reader);
       obj = recv_Msg_C_GetCharacteristics;
     }
     return obj;
@@ -524,13 +524,13 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           // Field 10 still fits in a single header byte: (10 << 3) | 2 = 82, or 0x52. A null or
           // empty equipment list writes no field 10 at all.
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.String, writer);
-          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
           torroria.Write(current, writer);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
       }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
   
   private static Send_Msg_C_GameResult_3_0_37 Read(Send_Msg_C_GameResult_3_0_37 obj, global::ProtoBuf.ProtoReader reader) {
@@ -541,7 +541,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Send_Msg_C_GameResult_3_0_37 sendMsgCGameResult3037 = new Send_Msg_C_GameResult_3_0_37();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCGameResult3037, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCGameResult3037, reader);
             obj = sendMsgCGameResult3037;
           }
           int num1 = reader.ReadInt32();
@@ -551,7 +551,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Send_Msg_C_GameResult_3_0_37 sendMsgCGameResult3037 = new Send_Msg_C_GameResult_3_0_37();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCGameResult3037, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCGameResult3037, reader);
             obj = sendMsgCGameResult3037;
           }
           int num2 = reader.ReadInt32();
@@ -561,7 +561,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Send_Msg_C_GameResult_3_0_37 sendMsgCGameResult3037 = new Send_Msg_C_GameResult_3_0_37();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCGameResult3037, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCGameResult3037, reader);
             obj = sendMsgCGameResult3037;
           }
           int num3 = reader.ReadInt32();
@@ -571,7 +571,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Send_Msg_C_GameResult_3_0_37 sendMsgCGameResult3037 = new Send_Msg_C_GameResult_3_0_37();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCGameResult3037, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCGameResult3037, reader);
             obj = sendMsgCGameResult3037;
           }
           int num4 = reader.ReadInt32();
@@ -581,7 +581,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Send_Msg_C_GameResult_3_0_37 sendMsgCGameResult3037 = new Send_Msg_C_GameResult_3_0_37();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCGameResult3037, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCGameResult3037, reader);
             obj = sendMsgCGameResult3037;
           }
           int num5 = reader.ReadInt32();
@@ -591,7 +591,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Send_Msg_C_GameResult_3_0_37 sendMsgCGameResult3037 = new Send_Msg_C_GameResult_3_0_37();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCGameResult3037, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCGameResult3037, reader);
             obj = sendMsgCGameResult3037;
           }
           int num6 = reader.ReadInt32();
@@ -601,7 +601,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Send_Msg_C_GameResult_3_0_37 sendMsgCGameResult3037 = new Send_Msg_C_GameResult_3_0_37();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCGameResult3037, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCGameResult3037, reader);
             obj = sendMsgCGameResult3037;
           }
           int num7 = reader.ReadInt32();
@@ -611,7 +611,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Send_Msg_C_GameResult_3_0_37 sendMsgCGameResult3037 = new Send_Msg_C_GameResult_3_0_37();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCGameResult3037, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCGameResult3037, reader);
             obj = sendMsgCGameResult3037;
           }
           int num8 = reader.ReadInt32();
@@ -621,7 +621,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null) 
           {
             Send_Msg_C_GameResult_3_0_37 sendMsgCGameResult3037 = new Send_Msg_C_GameResult_3_0_37();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCGameResult3037, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCGameResult3037, reader);
             obj = sendMsgCGameResult3037;
           }
           int num9 = reader.ReadInt32();
@@ -631,7 +631,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null)
           {
             Send_Msg_C_GameResult_3_0_37 sendMsgCGameResult3037 = new Send_Msg_C_GameResult_3_0_37();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCGameResult3037, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCGameResult3037, reader);
             obj = sendMsgCGameResult3037;
           }
           System.Collections.Generic.List<Send_Msg_C_GameResult_3_0_37.EquipmentInfo> equipmentList = obj.equipment_list;
@@ -657,17 +657,17 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           if (obj == null)
           {
             Send_Msg_C_GameResult_3_0_37 sendMsgCGameResult3037 = new Send_Msg_C_GameResult_3_0_37();
-            global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCGameResult3037, reader);
+            global::ProtoBuf.ProtoReader.NoteObject(sendMsgCGameResult3037, reader);
             obj = sendMsgCGameResult3037;
           }
-          reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
       Send_Msg_C_GameResult_3_0_37 sendMsgCGameResult3037 = new Send_Msg_C_GameResult_3_0_37();
-      global::ProtoBuf.ProtoReader.NoteObject((object) sendMsgCGameResult3037, reader);
+      global::ProtoBuf.ProtoReader.NoteObject(sendMsgCGameResult3037, reader);
       obj = sendMsgCGameResult3037;
     }
     return obj;
@@ -690,12 +690,12 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           // Each equipment entry is its own length-delimited field 2 entry. A null or empty list
           // writes nothing for field 2.
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, writer);
           torroria.Write(current, writer);
           global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
       }
     }
-    global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+    global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 }
