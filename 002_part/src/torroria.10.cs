@@ -40,8 +40,7 @@ public sealed partial class torroria : TypeModel {
     // headers. A null list and an empty list both write nothing, and the reader cannot tell them
     // apart.
     if(val_4 != null) {
-      System.Collections.Generic.List<int> list = val_4;
-      foreach(int val_5 in list) {
+      foreach(int val_5 in val_4) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(val_5, writer);
       }

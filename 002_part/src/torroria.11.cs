@@ -327,9 +327,8 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                 int next = source.FieldNumber;
                 do
                 {
-                    global::System.Collections.Generic.List<global::MessageDef.Send_Msg_C_SellItems_3_0_39.SellInfo> target = list;
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    target.Add(global::torroria.Read((global::MessageDef.Send_Msg_C_SellItems_3_0_39.SellInfo)null, source));
+                    list.Add(global::torroria.Read((global::MessageDef.Send_Msg_C_SellItems_3_0_39.SellInfo)null, source));
                     // The bounds taken by StartSubItem are released here, after the SellInfo
                     // reader has stopped at the entry's end.
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);

@@ -181,9 +181,8 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                 // stored back only when it is non-null.
                 MessageDef.Recv_Msg_C_GetRankList.MyDungeonInfo val3 = Read(my_info, reader);
                 ProtoReader.EndSubItem(token2, reader);
-                MessageDef.Recv_Msg_C_GetRankList.MyDungeonInfo prop3 = val3;
-                if ((prop3 != null)) {
-                    obj.my_info = prop3;
+                if ((val3 != null)) {
+                    obj.my_info = val3;
                 }
                 continue;
             }

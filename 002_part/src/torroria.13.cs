@@ -156,13 +156,12 @@ public sealed partial class torroria : TypeModel
                                                                 // replacing it.
                                                                 Default_MaterialInfo default_MaterialInfo2 = torroria.Read(default_MaterialInfo, source);
                                                                 ProtoReader.EndSubItem(token, source);
-                                                                Default_MaterialInfo default_MaterialInfo3 = default_MaterialInfo2;
                                                                 // The stored material is replaced only when the
                                                                 // nested Read hands back an object; otherwise the
                                                                 // old one stays.
-                                                                if (default_MaterialInfo3 != null)
+                                                                if (default_MaterialInfo2 != null)
                                                                 {
-                                                                    instance.material = default_MaterialInfo3;
+                                                                    instance.material = default_MaterialInfo2;
                                                                 }
                                                             }
                                                         }
@@ -559,12 +558,11 @@ public sealed partial class torroria : TypeModel
                             // merges into the same object.
                             Send_Msg_C_ItemAlchemy.EquipmentInfo equipmentInfo2 = torroria.Read(equipmentInfo, source);
                             ProtoReader.EndSubItem(token, source);
-                            Send_Msg_C_ItemAlchemy.EquipmentInfo equipmentInfo3 = equipmentInfo2;
                             // The existing equipment_info stays unless the nested Read returns an
                             // object.
-                            if (equipmentInfo3 != null)
+                            if (equipmentInfo2 != null)
                             {
-                                instance.equipment_info = equipmentInfo3;
+                                instance.equipment_info = equipmentInfo2;
                             }
                         }
                     }
@@ -662,10 +660,9 @@ public sealed partial class torroria : TypeModel
                         // step with their own readers.
                         Recv_Msg_C_ItemAlchemy.EquipmentInfo equipmentInfo2 = torroria.Read(equipmentInfo, source);
                         ProtoReader.EndSubItem(token, source);
-                        Recv_Msg_C_ItemAlchemy.EquipmentInfo equipmentInfo3 = equipmentInfo2;
-                        if (equipmentInfo3 != null)
+                        if (equipmentInfo2 != null)
                         {
-                            instance.equipment_info = equipmentInfo3;
+                            instance.equipment_info = equipmentInfo2;
                         }
                     }
                 }
@@ -774,10 +771,9 @@ public sealed partial class torroria : TypeModel
                             // sub-item token like the other nested reads.
                             Recv_Msg_S_ItemNews.EquipmentInfo equipmentInfo2 = torroria.Read(equipmentInfo, source);
                             ProtoReader.EndSubItem(token, source);
-                            Recv_Msg_S_ItemNews.EquipmentInfo equipmentInfo3 = equipmentInfo2;
-                            if (equipmentInfo3 != null)
+                            if (equipmentInfo2 != null)
                             {
-                                instance.equipment_info = equipmentInfo3;
+                                instance.equipment_info = equipmentInfo2;
                             }
                         }
                     }

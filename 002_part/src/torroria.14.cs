@@ -17,8 +17,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
     // both write nothing, so after a round trip the reader cannot tell them apart.
     global::System.Collections.Generic.List<long> arr = obj.skills;
     if (arr != null) {
-        global::System.Collections.Generic.List<long> list = arr;
-        foreach (long item in list) {
+        foreach (long item in arr) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt64(item, writer);
         }
@@ -360,8 +359,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
     global::System.Collections.Generic.List<int> arr = obj.items;
     if (arr != null) {
-        global::System.Collections.Generic.List<int> list = arr;
-        foreach (int item in list) {
+        foreach (int item in arr) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(item, writer);
         }
@@ -369,8 +367,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
 
     global::System.Collections.Generic.List<float> arr1 = obj.stats;
     if (arr1 != null) {
-        global::System.Collections.Generic.List<float> list = arr1;
-        foreach (float item in list) {
+        foreach (float item in arr1) {
           // Stats use Fixed32, four bytes each whatever the value. For example, three stats
           // written unpacked take 3 × (1 header + 4) = 15 bytes.
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, writer);
@@ -483,8 +480,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
 
     global::System.Collections.Generic.List<global::MessageDef.Recv_Msg_S_Raid_UpdateState.UpdatePlayerInfo> arr = obj.update_players;
     if (arr != null) {
-        global::System.Collections.Generic.List<global::MessageDef.Recv_Msg_S_Raid_UpdateState.UpdatePlayerInfo> list = arr;
-        foreach (global::MessageDef.Recv_Msg_S_Raid_UpdateState.UpdatePlayerInfo item in list) {
+        foreach (global::MessageDef.Recv_Msg_S_Raid_UpdateState.UpdatePlayerInfo item in arr) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
           // StartSubItem reserves the length prefix, and EndSubItem fills it in once the nested
           // fields are written. The two calls must stay paired around Write(item, writer).
@@ -499,8 +495,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
     // Deleted players travel only as int64 ids in field 2, never as sub-messages.
     global::System.Collections.Generic.List<long> arr1 = obj.del_players;
     if (arr1 != null) {
-        global::System.Collections.Generic.List<long> list = arr1;
-        foreach (long item in list) {
+        foreach (long item in arr1) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt64(item, writer);
         }
@@ -508,8 +503,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
 
     global::System.Collections.Generic.List<global::MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateObjectInfo> arr2 = obj.update_objs;
     if (arr2 != null) {
-        global::System.Collections.Generic.List<global::MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateObjectInfo> list = arr2;
-        foreach (global::MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateObjectInfo item in list) {
+        foreach (global::MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateObjectInfo item in arr2) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
           Write(item, writer);
@@ -519,8 +513,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
 
     global::System.Collections.Generic.List<global::MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateActionInfo> arr3 = obj.action_objs;
     if (arr3 != null) {
-        global::System.Collections.Generic.List<global::MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateActionInfo> list = arr3;
-        foreach (global::MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateActionInfo item in list) {
+        foreach (global::MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateActionInfo item in arr3) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
           global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
           Write(item, writer);

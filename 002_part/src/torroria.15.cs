@@ -56,7 +56,6 @@ public sealed partial class torroria : TypeModel
 							int fieldNumber2 = source.FieldNumber;
 							do
 							{
-								List<MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateActionInfo> obj2 = list3;
 								// Each element is length-prefixed, and StartSubItem limits the
 								// reader to that length so the nested Read stops at the element's
 								// end.
@@ -65,7 +64,7 @@ public sealed partial class torroria : TypeModel
 								// EndSubItem must pair with the token from StartSubItem; it
 								// restores the outer limit before the next header is read.
 								ProtoReader.EndSubItem(token5, source);
-								obj2.Add(value7);
+								list3.Add(value7);
 							}
 							while (source.TryReadFieldHeader(fieldNumber2));
 						}
@@ -85,11 +84,10 @@ public sealed partial class torroria : TypeModel
 						int fieldNumber3 = source.FieldNumber;
 						do
 						{
-							List<MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateObjectInfo> obj3 = list5;
 							SubItemToken token6 = ProtoReader.StartSubItem(source);
 							MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateObjectInfo value8 = torroria.Read((MessageDef.Recv_Msg_S_Raid_UpdateState.UpdateObjectInfo)null, source);
 							ProtoReader.EndSubItem(token6, source);
-							obj3.Add(value8);
+							list5.Add(value8);
 						}
 						while (source.TryReadFieldHeader(fieldNumber3));
 					}
@@ -145,11 +143,10 @@ public sealed partial class torroria : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<MessageDef.Recv_Msg_S_Raid_UpdateState.UpdatePlayerInfo> obj = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					MessageDef.Recv_Msg_S_Raid_UpdateState.UpdatePlayerInfo value = torroria.Read((MessageDef.Recv_Msg_S_Raid_UpdateState.UpdatePlayerInfo)null, source);
 					ProtoReader.EndSubItem(token, source);
-					obj.Add(value);
+					list.Add(value);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 			}
@@ -191,8 +188,7 @@ public sealed partial class torroria : TypeModel
 		List<int> items = instance.items;
 		if (items != null)
 		{
-			List<int> items2 = items;
-			using (List<int>.Enumerator enumerator = items2.GetEnumerator())
+			using (List<int>.Enumerator enumerator = items.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
@@ -207,8 +203,7 @@ public sealed partial class torroria : TypeModel
 		List<float> stats = instance.stats;
 		if (stats != null)
 		{
-			List<float> stats2 = stats;
-			using (List<float>.Enumerator enumerator2 = stats2.GetEnumerator())
+			using (List<float>.Enumerator enumerator2 = stats.GetEnumerator())
 			{
 				while (enumerator2.MoveNext())
 				{
@@ -590,8 +585,7 @@ public sealed partial class torroria : TypeModel
 		List<MessageDef.Send_Msg_C_Raid_SpawnObject.ObjectInfo> spawn_objs = instance.spawn_objs;
 		if (spawn_objs != null)
 		{
-			List<MessageDef.Send_Msg_C_Raid_SpawnObject.ObjectInfo> spawn_objs2 = spawn_objs;
-			using (List<MessageDef.Send_Msg_C_Raid_SpawnObject.ObjectInfo>.Enumerator enumerator = spawn_objs2.GetEnumerator())
+			using (List<MessageDef.Send_Msg_C_Raid_SpawnObject.ObjectInfo>.Enumerator enumerator = spawn_objs.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
@@ -639,11 +633,10 @@ public sealed partial class torroria : TypeModel
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					List<MessageDef.Send_Msg_C_Raid_SpawnObject.ObjectInfo> obj = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					MessageDef.Send_Msg_C_Raid_SpawnObject.ObjectInfo value = torroria.Read((MessageDef.Send_Msg_C_Raid_SpawnObject.ObjectInfo)null, source);
 					ProtoReader.EndSubItem(token, source);
-					obj.Add(value);
+					list.Add(value);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 			}

@@ -378,13 +378,12 @@ public sealed partial class torroria : TypeModel
 				// branch is entered again for each run.
 				do
 				{
-					List<MessageDef.Default_EquipmentInfo> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Passing null makes every element a fresh instance rather than a merge into
 					// an earlier element.
 					MessageDef.Default_EquipmentInfo item2 = Read((MessageDef.Default_EquipmentInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(item2);
+					list.Add(item2);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}
@@ -404,11 +403,10 @@ public sealed partial class torroria : TypeModel
 				int fieldNumber2 = reader.FieldNumber;
 				do
 				{
-					List<MessageDef.Default_MaterialInfo> list4 = list3;
 					SubItemToken token2 = ProtoReader.StartSubItem(reader);
 					MessageDef.Default_MaterialInfo item4 = Read((MessageDef.Default_MaterialInfo)null, reader);
 					ProtoReader.EndSubItem(token2, reader);
-					list4.Add(item4);
+					list3.Add(item4);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber2));
 			}
@@ -506,11 +504,10 @@ public sealed partial class torroria : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<MessageDef.Default_EquipmentInfo> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					MessageDef.Default_EquipmentInfo item2 = Read((MessageDef.Default_EquipmentInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(item2);
+					list.Add(item2);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}
@@ -530,11 +527,10 @@ public sealed partial class torroria : TypeModel
 				int fieldNumber2 = reader.FieldNumber;
 				do
 				{
-					List<MessageDef.Default_MaterialInfo> list4 = list3;
 					SubItemToken token2 = ProtoReader.StartSubItem(reader);
 					MessageDef.Default_MaterialInfo item4 = Read((MessageDef.Default_MaterialInfo)null, reader);
 					ProtoReader.EndSubItem(token2, reader);
-					list4.Add(item4);
+					list3.Add(item4);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber2));
 			}
@@ -620,11 +616,10 @@ public sealed partial class torroria : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo item2 = Read((MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(item2);
+					list.Add(item2);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}
@@ -707,11 +702,10 @@ public sealed partial class torroria : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<MessageDef.Default_MaterialInfo> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					MessageDef.Default_MaterialInfo item2 = Read((MessageDef.Default_MaterialInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(item2);
+					list.Add(item2);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}

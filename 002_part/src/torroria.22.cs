@@ -269,13 +269,12 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                         int num = source.FieldNumber;
                         do
                         {
-                            List<MessageDef.Default_DelItem> items = items_;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             // Passing null makes every entry a new Default_DelItem, so two entries
                             // never merge into one object.
                             global::MessageDef.Default_DelItem newItem = Read(default(MessageDef.Default_DelItem), source);
                             ProtoReader.EndSubItem(token, source);
-                            items.Add(newItem);
+                            items_.Add(newItem);
                         } while (source.TryReadFieldHeader(num));
                     }
                     break;
@@ -323,11 +322,10 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                         int num = source.FieldNumber;
                         do
                         {
-                            List<MessageDef.Default_MaterialInfo> items = items_;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             global::MessageDef.Default_MaterialInfo newItem = Read(default(MessageDef.Default_MaterialInfo), source);
                             ProtoReader.EndSubItem(token, source);
-                            items.Add(newItem);
+                            items_.Add(newItem);
                         } while (source.TryReadFieldHeader(num));
                     }
                     break;
@@ -442,11 +440,10 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                         int num = source.FieldNumber;
                         do
                         {
-                            List<MessageDef.Default_MaterialInfo> items = items_;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             global::MessageDef.Default_MaterialInfo newItem = Read(default(MessageDef.Default_MaterialInfo), source);
                             ProtoReader.EndSubItem(token, source);
-                            items.Add(newItem);
+                            items_.Add(newItem);
                         } while (source.TryReadFieldHeader(num));
                     }
                     break;
@@ -616,10 +613,9 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                         // add_item untouched.
                         MessageDef.Default_EquipmentInfo value = Read(newItem2, source);
                         ProtoReader.EndSubItem(token, source);
-                        MessageDef.Default_EquipmentInfo addItem = value;
-                        if (addItem != null)
+                        if (value != null)
                         {
-                            instance.add_item = addItem;
+                            instance.add_item = value;
                         }
                     }
                     break;
@@ -639,11 +635,10 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                         int num = source.FieldNumber;
                         do
                         {
-                            List<MessageDef.Default_DelItem> items = items_;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             global::MessageDef.Default_DelItem newItem = Read(default(MessageDef.Default_DelItem), source);
                             ProtoReader.EndSubItem(token, source);
-                            items.Add(newItem);
+                            items_.Add(newItem);
                         } while (source.TryReadFieldHeader(num));
                     }
                     break;
@@ -676,11 +671,10 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                         int num = source.FieldNumber;
                         do
                         {
-                            List<MessageDef.Default_MaterialInfo> items = items_;
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             global::MessageDef.Default_MaterialInfo newItem = Read(default(MessageDef.Default_MaterialInfo), source);
                             ProtoReader.EndSubItem(token, source);
-                            items.Add(newItem);
+                            items_.Add(newItem);
                         } while (source.TryReadFieldHeader(num));
                     }
                     break;
@@ -793,10 +787,9 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                         // result does not clear the property.
                         MessageDef.Default_EquipmentInfo value = Read(newItem2, source);
                         ProtoReader.EndSubItem(token, source);
-                        MessageDef.Default_EquipmentInfo addItem = value;
-                        if (addItem != null)
+                        if (value != null)
                         {
-                            instance.add_item = addItem;
+                            instance.add_item = value;
                         }
                     }
                     break;

@@ -14,29 +14,23 @@ public sealed partial class torroria : TypeModel {
 		// ReadFieldHeader returns 0 at the end of the message. Fields may arrive in any order, and
 		// a repeated field number overwrites the earlier value.
 		while( ( num = source.ReadFieldHeader() ) > 0 ) {
-			int typeid;
-			long id;
-
 			switch( num ) {
 				case	1:
 				// The instance is created only when the first field arrives, so an object passed
 				// in by the caller is filled in place. NoteObject registers a new instance with
 				// the reader before any field is assigned.
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo _d = new global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				typeid = source.ReadInt32( );;
-				obj.type = typeid;
+				obj.type = source.ReadInt32( );
 				continue;
 				case	2:
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo _d = new global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo(); ProtoReader.NoteObject( _d, source ); obj = _d; }
 				// start_time and expire_time are read as 64-bit varints, while type uses a 32-bit
 				// read.
-				id = source.ReadInt64( );;
-				obj.start_time = id;
+				obj.start_time = source.ReadInt64( );
 				continue;
 				case	3:
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo _d = new global::MessageDef.Recv_Msg_C_PurchaseByMaterial.TicketInfo(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				id = source.ReadInt64( );;
-				obj.expire_time = id;
+				obj.expire_time = source.ReadInt64( );
 				continue;
 			}
 
@@ -58,17 +52,13 @@ public sealed partial class torroria : TypeModel {
 		// Only the exact type is accepted. A derived instance throws rather than being written
 		// with this type's field layout.
 		if ( object.ReferenceEquals( obj.GetType(), typeof(MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo) ) == false ) TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo), obj.GetType());
-		long v0;
-		int v1;
 
-		v0 = obj .item_id;
 		// Field numbers and wire types must match the cases in the matching Read. item_id goes out
 		// as a 64-bit varint and index as a 32-bit one.
 		ProtoWriter.WriteFieldHeader( 1, WireType.Variant, dest );
-		ProtoWriter.WriteInt64( v0, dest );
-		v1 = obj .index;
+		ProtoWriter.WriteInt64( obj.item_id, dest );
 		ProtoWriter.WriteFieldHeader( 2, WireType.Variant, dest );
-		ProtoWriter.WriteInt32( v1, dest );
+		ProtoWriter.WriteInt32( obj.index, dest );
 
 		// Unknown fields kept from an earlier Read are appended after the known ones, so they are
 		// preserved on a round trip.
@@ -78,19 +68,14 @@ public sealed partial class torroria : TypeModel {
 		int num;
 
 		while( ( num = source.ReadFieldHeader() ) > 0 ) {
-			long typeid;
-			int id;
-
 			switch( num ) {
 				case	1:
 				if ( obj == null ) {global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo _d = new global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				typeid = source.ReadInt64( );;
-				obj.item_id = typeid;
+				obj.item_id = source.ReadInt64( );
 				continue;
 				case	2:
 				if ( obj == null ) {global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo _d = new global::MessageDef.Send_Msg_C_ChangeItemToToMaterial.ItemInfo(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				id = source.ReadInt32( );;
-				obj.index = id;
+				obj.index = source.ReadInt32( );
 				continue;
 			}
 
@@ -103,75 +88,43 @@ public sealed partial class torroria : TypeModel {
 
 	private static void Write ( MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats obj, ProtoWriter dest ) {
 		if ( object.ReferenceEquals( obj.GetType(), typeof(MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats) ) == false ) TypeModel.ThrowUnexpectedSubtype(typeof(MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats), obj.GetType());
-		int v0;
-		int v1;
-		int v2;
-		int v3;
-		int v4;
-		int v5;
-		int v6;
-		int v7;
-		int v8;
-		int v9;
-		int v10;
-		int v11;
-		int v12;
-		int v13;
-		int v14;
-		int v15;
 
 		// All sixteen fields are written unconditionally in order 1 to 16, with no check for
 		// default values. A zero stat still costs a header plus one value byte.
-		v0 = obj . set;
 		ProtoWriter.WriteFieldHeader( 1, WireType.Variant, dest );
-		ProtoWriter.WriteInt32( v0, dest );
-		v1 = obj . redistribution;
+		ProtoWriter.WriteInt32( obj.set, dest );
 		ProtoWriter.WriteFieldHeader( 2, WireType.Variant, dest );
-		ProtoWriter.WriteInt32( v1, dest );
-		v2 = obj . main_stat_level;
+		ProtoWriter.WriteInt32( obj.redistribution, dest );
 		ProtoWriter.WriteFieldHeader( 3, WireType.Variant, dest );
-		ProtoWriter.WriteInt32( v2, dest );
-		v3 = obj . us_str;
+		ProtoWriter.WriteInt32( obj.main_stat_level, dest );
 		ProtoWriter.WriteFieldHeader( 4, WireType.Variant, dest );
-		ProtoWriter.WriteInt32( v3, dest );
-		v4 = obj . us_dex;
+		ProtoWriter.WriteInt32( obj.us_str, dest );
 		ProtoWriter.WriteFieldHeader( 5, WireType.Variant, dest );
-		ProtoWriter.WriteInt32( v4, dest );
-		v5 = obj . us_int;
+		ProtoWriter.WriteInt32( obj.us_dex, dest );
 		ProtoWriter.WriteFieldHeader( 6, WireType.Variant, dest );
-		ProtoWriter.WriteInt32( v5, dest );
-		v6 = obj . us_stm;
+		ProtoWriter.WriteInt32( obj.us_int, dest );
 		ProtoWriter.WriteFieldHeader( 7, WireType.Variant, dest );
-		ProtoWriter.WriteInt32( v6, dest );
-		v7 = obj . us_critical_chance;
+		ProtoWriter.WriteInt32( obj.us_stm, dest );
 		ProtoWriter.WriteFieldHeader( 8, WireType.Variant, dest );
-		ProtoWriter.WriteInt32( v7, dest );
-		v8 = obj . us_critical_damage;
+		ProtoWriter.WriteInt32( obj.us_critical_chance, dest );
 		ProtoWriter.WriteFieldHeader( 9, WireType.Variant, dest );
-		ProtoWriter.WriteInt32( v8, dest );
-		v9 = obj . us_skill_critical_chance;
+		ProtoWriter.WriteInt32( obj.us_critical_damage, dest );
 		ProtoWriter.WriteFieldHeader( 10, WireType.Variant, dest );
-		ProtoWriter.WriteInt32( v9, dest );
-		v10 = obj . us_skill_damage;
+		ProtoWriter.WriteInt32( obj.us_skill_critical_chance, dest );
 		ProtoWriter.WriteFieldHeader( 11, WireType.Variant, dest );
-		ProtoWriter.WriteInt32( v10, dest );
-		v11 = obj . us_hp_up;
+		ProtoWriter.WriteInt32( obj.us_skill_damage, dest );
 		ProtoWriter.WriteFieldHeader( 12, WireType.Variant, dest );
-		ProtoWriter.WriteInt32( v11, dest );
-		v12 = obj . us_hand_damage;
+		ProtoWriter.WriteInt32( obj.us_hp_up, dest );
 		ProtoWriter.WriteFieldHeader( 13, WireType.Variant, dest );
-		ProtoWriter.WriteInt32( v12, dest );
-		v13 = obj . us_damage_extinction;
+		ProtoWriter.WriteInt32( obj.us_hand_damage, dest );
 		ProtoWriter.WriteFieldHeader( 14, WireType.Variant, dest );
-		ProtoWriter.WriteInt32( v13, dest );
-		v14 = obj . us_special_stat_redistribution;
+		ProtoWriter.WriteInt32( obj.us_damage_extinction, dest );
 		ProtoWriter.WriteFieldHeader( 15, WireType.Variant, dest );
-		ProtoWriter.WriteInt32( v14, dest );
-		v15 = obj . us_special_stat_level;
+		ProtoWriter.WriteInt32( obj.us_special_stat_redistribution, dest );
 		// Field 16 is the first number whose header no longer fits in one byte. (16 << 3) | 0 =
 		// 128, so its header takes two bytes, against one byte for fields 1 to 15.
 		ProtoWriter.WriteFieldHeader( 16, WireType.Variant, dest );
-		ProtoWriter.WriteInt32( v15, dest );
+		ProtoWriter.WriteInt32( obj.us_special_stat_level, dest );
 
 		ProtoWriter.AppendExtensionData( obj, dest );
 	}
@@ -179,91 +132,72 @@ public sealed partial class torroria : TypeModel {
 		int num;
 
 		while( ( num = source.ReadFieldHeader() ) > 0 ) {
-			int typeid;
-			int id;
-
 			switch( num ) {
 				// Cases 1 to 16 mirror the Write above. A field number added on only one side ends
 				// up as extension data on the other.
 				case	1:
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				typeid = source.ReadInt32( );;
-				obj.set = typeid;
+				obj.set = source.ReadInt32( );
 				continue;
 				case	2:
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				typeid = source.ReadInt32( );;
-				obj.redistribution = typeid;
+				obj.redistribution = source.ReadInt32( );
 				continue;
 				case	3:
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				typeid = source.ReadInt32( );;
-				obj.main_stat_level = typeid;
+				obj.main_stat_level = source.ReadInt32( );
 				continue;
 				case	4:
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				typeid = source.ReadInt32( );;
-				obj.us_str = typeid;
+				obj.us_str = source.ReadInt32( );
 				continue;
 				case	5:
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				typeid = source.ReadInt32( );;
-				obj.us_dex = typeid;
+				obj.us_dex = source.ReadInt32( );
 				continue;
 				case	6:
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				typeid = source.ReadInt32( );;
-				obj.us_int = typeid;
+				obj.us_int = source.ReadInt32( );
 				continue;
 				case	7:
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				typeid = source.ReadInt32( );;
-				obj.us_stm = typeid;
+				obj.us_stm = source.ReadInt32( );
 				continue;
 				case	8:
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				typeid = source.ReadInt32( );;
-				obj.us_critical_chance = typeid;
+				obj.us_critical_chance = source.ReadInt32( );
 				continue;
 				case	9:
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				typeid = source.ReadInt32( );;
-				obj.us_critical_damage = typeid;
+				obj.us_critical_damage = source.ReadInt32( );
 				continue;
 				case	10:
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				typeid = source.ReadInt32( );;
-				obj.us_skill_critical_chance = typeid;
+				obj.us_skill_critical_chance = source.ReadInt32( );
 				continue;
 				case	11:
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				typeid = source.ReadInt32( );;
-				obj.us_skill_damage = typeid;
+				obj.us_skill_damage = source.ReadInt32( );
 				continue;
 				case	12:
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				typeid = source.ReadInt32( );;
-				obj.us_hp_up = typeid;
+				obj.us_hp_up = source.ReadInt32( );
 				continue;
 				case	13:
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				typeid = source.ReadInt32( );;
-				obj.us_hand_damage = typeid;
+				obj.us_hand_damage = source.ReadInt32( );
 				continue;
 				case	14:
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				typeid = source.ReadInt32( );;
-				obj.us_damage_extinction = typeid;
+				obj.us_damage_extinction = source.ReadInt32( );
 				continue;
 				case	15:
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				typeid = source.ReadInt32( );;
-				obj.us_special_stat_redistribution = typeid;
+				obj.us_special_stat_redistribution = source.ReadInt32( );
 				continue;
 				case	16:
 				if ( obj == null ) {global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats _d = new global::MessageDef.Recv_Msg_C_GetUpgradeStats.UpgradeStats(); ProtoReader.NoteObject( _d, source ); obj = _d; }
-				typeid = source.ReadInt32( );;
-				obj.us_special_stat_level = typeid;
+				obj.us_special_stat_level = source.ReadInt32( );
 				continue;
 			}
 

@@ -291,7 +291,6 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                         int readFieldNumber2 = source.FieldNumber;
                         do
                         {
-                            List<MessageDef.Recv_Msg_C_GetRepository.MsgInfo> __dstValue0 = __vectorinst2;
                             SubItemToken tok2 = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each element is read into a new MsgInfo (null is passed), because
                             // list elements are never merged.
@@ -300,7 +299,7 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                             // The list is only assigned back to msg_list through the existing
                             // reference; when msg_list was null, the new list built here is added
                             // to but not stored on value.
-                            __dstValue0.Add(__instance2);
+                            __vectorinst2.Add(__instance2);
                         }
                         while (source.TryReadFieldHeader(readFieldNumber2));
                     }
@@ -421,11 +420,10 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
                         int readFieldNumber3 = source.FieldNumber;
                         do
                         {
-                            List<MessageDef.Default_MaterialInfo> __dstValue1 = __vectorinst3;
                             SubItemToken tok3 = ProtoBuf.ProtoReader.StartSubItem(source);
                             MessageDef.Default_MaterialInfo __instance3 = Read((MessageDef.Default_MaterialInfo)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(tok3, source);
-                            __dstValue1.Add(__instance3);
+                            __vectorinst3.Add(__instance3);
                         }
                         while (source.TryReadFieldHeader(readFieldNumber3));
                     }

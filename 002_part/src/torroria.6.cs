@@ -95,13 +95,12 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           // loop.
           do
           {
-            List<MessageDef.Send_Msg_C_OpenChest.EquipmentInfo> equipmentInfoList1 = equipmentInfoList;
             SubItemToken token = ProtoReader.StartSubItem(reader);
             // Null is passed in, so each element is read into a fresh instance and elements never
             // merge with one another.
             MessageDef.Send_Msg_C_OpenChest.EquipmentInfo equipmentInfo = torroria.Read((MessageDef.Send_Msg_C_OpenChest.EquipmentInfo) null, reader);
             ProtoReader.EndSubItem(token, reader);
-            equipmentInfoList1.Add(equipmentInfo);
+            equipmentInfoList.Add(equipmentInfo);
           }
           while (reader.TryReadFieldHeader(fieldNumber1));
           continue;
@@ -119,11 +118,10 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           SubItemToken token1 = ProtoReader.StartSubItem(reader);
           MessageDef.Send_Msg_C_OpenChest.SkillInfo skillInfo2 = torroria.Read(skillInfo1, reader);
           ProtoReader.EndSubItem(token1, reader);
-          MessageDef.Send_Msg_C_OpenChest.SkillInfo skillInfo3 = skillInfo2;
           // A null result leaves the existing skill_info as it was.
-          if (skillInfo3 != null)
+          if (skillInfo2 != null)
           {
-            message.skill_info = skillInfo3;
+            message.skill_info = skillInfo2;
             continue;
           }
           continue;
@@ -418,10 +416,9 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           // instance. A null result leaves the field unchanged.
           MessageDef.Default_MaterialInfo material2 = torroria.Read(material1, reader);
           ProtoReader.EndSubItem(token, reader);
-          MessageDef.Default_MaterialInfo material3 = material2;
-          if (material3 != null)
+          if (material2 != null)
           {
-            message.material = material3;
+            message.material = material2;
             continue;
           }
           continue;
@@ -599,11 +596,10 @@ public sealed partial class torroria : ProtoBuf.Meta.TypeModel
           int fieldNumber1 = reader.FieldNumber;
           do
           {
-            List<MessageDef.Send_Msg_C_ItemComposition.DelItem> delItemList1 = delItemList;
             SubItemToken delItemToken = ProtoReader.StartSubItem(reader);
             MessageDef.Send_Msg_C_ItemComposition.DelItem delItem = torroria.Read((MessageDef.Send_Msg_C_ItemComposition.DelItem) null, reader);
             ProtoReader.EndSubItem(delItemToken, reader);
-            delItemList1.Add(delItem);
+            delItemList.Add(delItem);
           }
           while (reader.TryReadFieldHeader(fieldNumber1));
           continue;

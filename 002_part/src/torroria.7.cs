@@ -759,8 +759,7 @@ public sealed partial class torroria : TypeModel
 		List<Recv_Msg_C_GetItems.EquipmentInfo> equipment_list = instancem2Writer.equipment_list;
 		if (equipment_list != null)
 		{
-			List<Recv_Msg_C_GetItems.EquipmentInfo> list = equipment_list;
-			using (List<Recv_Msg_C_GetItems.EquipmentInfo>.Enumerator enumerator = list.GetEnumerator())
+			using (List<Recv_Msg_C_GetItems.EquipmentInfo>.Enumerator enumerator = equipment_list.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{

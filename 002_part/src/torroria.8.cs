@@ -39,7 +39,6 @@ public sealed partial class torroria : TypeModel {
 			// consumes every adjacent entry with the same field number, and TryReadFieldHeader
 			// leaves the next different header unread for the outer loop.
 			do {
-				List<MessageDef.Recv_Msg_C_GetItems.EquipmentInfo> list2 = list;
 				// StartSubItem scopes the reader to this element's length prefix. EndSubItem must
 				// run after the nested Read so the reader resumes exactly after the element;
 				// skipping it would misalign every later field.
@@ -48,7 +47,7 @@ public sealed partial class torroria : TypeModel {
 				// instead of merging into an existing one.
 				MessageDef.Recv_Msg_C_GetItems.EquipmentInfo item = Read((MessageDef.Recv_Msg_C_GetItems.EquipmentInfo)null, reader);
 				ProtoReader.EndSubItem(token, reader);
-				list2.Add(item);
+				list.Add(item);
 			} while (reader.TryReadFieldHeader(num));
 		    continue;
 		} else if(fieldNumber == 3) {
@@ -129,8 +128,7 @@ public sealed partial class torroria : TypeModel {
 		List<MessageDef.Recv_Msg_C_GetSkills.SkillInfo> list = obj.skill_list;
 		if (list != null)
 		{
-			List<MessageDef.Recv_Msg_C_GetSkills.SkillInfo> list2 = list;
-			foreach (MessageDef.Recv_Msg_C_GetSkills.SkillInfo item in list2)
+			foreach (MessageDef.Recv_Msg_C_GetSkills.SkillInfo item in list)
 			{
 				// Each skill is written with its own field 2 header and length prefix, one entry
 				// per element, in list order. A reader must accept repeated non-packed entries.
@@ -180,11 +178,10 @@ public sealed partial class torroria : TypeModel {
 			// This consumes consecutive field 2 entries in one pass. Entries split by another
 			// field re-enter this branch and append to the same skill_list when it is non-null.
 			do {
-				List<MessageDef.Recv_Msg_C_GetSkills.SkillInfo> list2 = list;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				MessageDef.Recv_Msg_C_GetSkills.SkillInfo item = Read((MessageDef.Recv_Msg_C_GetSkills.SkillInfo)null, reader);
 				ProtoReader.EndSubItem(token, reader);
-				list2.Add(item);
+				list.Add(item);
 			} while (reader.TryReadFieldHeader(num));
 		    continue;
 		} else if(fieldNumber == 3) {
@@ -221,8 +218,7 @@ public sealed partial class torroria : TypeModel {
 		List<MessageDef.Send_Msg_C_TrophyItems.EquipmentInfo> list = obj.equipment_list;
 		if (list != null)
 		{
-			List<MessageDef.Send_Msg_C_TrophyItems.EquipmentInfo> list2 = list;
-			foreach (MessageDef.Send_Msg_C_TrophyItems.EquipmentInfo item in list2)
+			foreach (MessageDef.Send_Msg_C_TrophyItems.EquipmentInfo item in list)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
@@ -250,11 +246,10 @@ public sealed partial class torroria : TypeModel {
     		
 			int num = reader.FieldNumber;
 			do {
-				List<MessageDef.Send_Msg_C_TrophyItems.EquipmentInfo> list2 = list;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				MessageDef.Send_Msg_C_TrophyItems.EquipmentInfo item = Read((MessageDef.Send_Msg_C_TrophyItems.EquipmentInfo)null, reader);
 				ProtoReader.EndSubItem(token, reader);
-				list2.Add(item);
+				list.Add(item);
 			} while (reader.TryReadFieldHeader(num));
 		    continue;
 		}
@@ -282,8 +277,7 @@ public sealed partial class torroria : TypeModel {
 		List<MessageDef.Recv_Msg_C_TrophyItems.EquipmentInfo> list = obj.equipment_list;
 		if (list != null)
 		{
-			List<MessageDef.Recv_Msg_C_TrophyItems.EquipmentInfo> list2 = list;
-			foreach (MessageDef.Recv_Msg_C_TrophyItems.EquipmentInfo item in list2)
+			foreach (MessageDef.Recv_Msg_C_TrophyItems.EquipmentInfo item in list)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
@@ -322,11 +316,10 @@ public sealed partial class torroria : TypeModel {
     		
 			int num = reader.FieldNumber;
 			do {
-				List<MessageDef.Recv_Msg_C_TrophyItems.EquipmentInfo> list2 = list;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				MessageDef.Recv_Msg_C_TrophyItems.EquipmentInfo item = Read((MessageDef.Recv_Msg_C_TrophyItems.EquipmentInfo)null, reader);
 				ProtoReader.EndSubItem(token, reader);
-				list2.Add(item);
+				list.Add(item);
 			} while (reader.TryReadFieldHeader(num));
 		    continue;
 		}

@@ -403,12 +403,11 @@ public sealed partial class torroria:ProtoBuf.Meta.TypeModel
         List<MessageDef.Recv_eMI_C_UpdateState.PlayerState> list = obj.player_list;
         if(list!=null)
         {
-        List<MessageDef.Recv_eMI_C_UpdateState.PlayerState> listItems = list;
         // Each player is written as its own length-delimited sub-message under field 1, one header
         // per item. Because the fields are repeated and not packed, the reader has to loop over
         // matching headers. A null player_list writes no field 1 at all, and on reading that comes
         // back the same way an empty list does.
-        using(List<MessageDef.Recv_eMI_C_UpdateState.PlayerState>.Enumerator en = listItems.GetEnumerator()) { while(en.MoveNext()) { var item = en.Current;
+        using(List<MessageDef.Recv_eMI_C_UpdateState.PlayerState>.Enumerator en = list.GetEnumerator()) { while(en.MoveNext()) { var item = en.Current;
     ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
     // StartSubItem and EndSubItem must wrap the nested Write in this order so the length prefix is
     // written correctly. A throw between them leaves dest partly written.

@@ -448,7 +448,6 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           int fieldNumber = reader.FieldNumber;
           do
           {
-            System.Collections.Generic.List<Recv_Msg_C_GetCharacteristics.CharacteristicInfo> obj1 = characteristics;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             // Passing null makes the nested Read create a fresh element for every entry, so no two
             // list items share an instance. StartSubItem limits that Read to the entry's length
@@ -457,7 +456,7 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             // When obj already holds a list, the decoded entries are added to it rather than
             // replacing it.
-            obj1.Add(characteristicInfo);
+            characteristics.Add(characteristicInfo);
           }
           while (reader.TryReadFieldHeader(fieldNumber));
           continue;
@@ -642,14 +641,13 @@ public sealed partial class torroria : global::ProtoBuf.Meta.TypeModel {
           int fieldNumber = reader.FieldNumber;
           do
           {
-            System.Collections.Generic.List<Send_Msg_C_GameResult_3_0_37.EquipmentInfo> obj1 = equipmentList;
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             // Passing null gives each equipment entry its own new instance. StartSubItem limits
             // the nested Read to that entry's length prefix.
             Send_Msg_C_GameResult_3_0_37.EquipmentInfo equipmentInfo = torroria.Read((Send_Msg_C_GameResult_3_0_37.EquipmentInfo) null, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
             // When obj already holds a list, entries are added to it rather than replacing it.
-            obj1.Add(equipmentInfo);
+            equipmentList.Add(equipmentInfo);
           }
           while (reader.TryReadFieldHeader(fieldNumber));
           continue;
