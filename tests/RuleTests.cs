@@ -10,7 +10,7 @@ using static meldelin.Tests.Wire;
 
 namespace meldelin.Tests
 {
-    /// <summary>The rules that the jobs rest on.</summary>
+    /// <summary>The rules that every message family rests on.</summary>
     public class RuleTests
     {
         [Fact]

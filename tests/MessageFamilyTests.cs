@@ -5,8 +5,8 @@ using static meldelin.Tests.Wire;
 
 namespace meldelin.Tests
 {
-    /// <summary>One test per job: each message family written and read back through GDProtoBuf.</summary>
-    public class JobTests
+    /// <summary>One test per message family: written and read back through GDProtoBuf.</summary>
+    public class MessageFamilyTests
     {
         [Fact]
         public void FrameHeaderAndCodes()
